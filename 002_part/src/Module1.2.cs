@@ -179,7 +179,7 @@ internal partial class Module1 {
     /// message handle. The field itself is left as it was.
     /// </summary>
     internal static unsafe void DeallocateSystemErrorMessage(std._System_error_message* self) {
-        __std_system_error_deallocate_message(*((long*)self));
+        __std_system_error_deallocate_message((sbyte*)*((long*)self));
     }
 
     internal static unsafe void ResetGenericErrorCategory(std._Generic_error_category* self) {

@@ -1,7 +1,8 @@
 /*
  * Declares the static state and native entry points that managed code in this module uses to reach
- * the C runtime, the C++ standard library, Windows and the data-file readers; no member has a
- * managed body, so every call crosses into native code. The fixed-address fields hold progress
+ * the C runtime, the C++ standard library, Windows and the data-file readers. Only round, @new(ulong)
+ * and delete(void*, ulong) have managed bodies; every other call crosses into native code. The
+ * static fields dcr, dcx, ddt and dds hold the browser's XIC settings. The fixed-address fields hold progress
  * slots, run flags, a counter, an opaque context pointer and a begin, end and size triple for an
  * app-domain exit list, each pinned so native code can keep a pointer to it. Declarations carrying
  * DllImport pass through the platform-invoke marshaler with the Cdecl convention, last-error
@@ -22,7 +23,7 @@ using g;
 /// Every member is static, so callers use the class without creating an instance. Being internal,
 /// it limits these native bindings to this assembly.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
 	/// <summary>
 	/// FixedAddressValueType keeps this static at one address for the life of the process, so a
@@ -138,7 +139,6 @@ internal class Module1
 	/// still reports it after later managed code has run. Cdecl means the caller pops the
 	/// arguments. SuppressUnmanagedCodeSecurity drops the per-call security stack walk.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std._Locinfo* CreateLocaleInfo(std._Locinfo* p0, sbyte* p1);
@@ -147,7 +147,6 @@ internal class Module1
 	/// Tears down the native state held in the _Locinfo. Reading the same storage afterwards, or
 	/// passing it here a second time, touches released native state.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyLocaleInfo(std._Locinfo* p0);
@@ -156,7 +155,6 @@ internal class Module1
 	/// _Collvec is the collation block that _Strcoll and _Strxfrm take as their last argument. The
 	/// caller passes the storage and gets back a pointer of the same type.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _Collvec* CreateCollateInfo(std._Locinfo* p0, _Collvec* p1);
@@ -165,7 +163,6 @@ internal class Module1
 	/// _Cvtvec is the conversion block that _Mbrtowc takes as its last argument, filled here from a
 	/// _Locinfo.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _Cvtvec* CreateConvertInfo(std._Locinfo* p0, _Cvtvec* p1);
@@ -174,12 +171,10 @@ internal class Module1
 	/// ushort is used here where other declarations in the class use char for UTF-16 text. Both are
 	/// 16-bit units, so Windows wchar_t data reads the same through either.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ushort* GetWideDecimalPoint(std._Locinfo* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ushort* GetWideThousandsSep(std._Locinfo* p0);
@@ -188,7 +183,6 @@ internal class Module1
 	/// The ulong result has the same type as the index that GetFacetByIndex takes as its second
 	/// argument.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ulong GetLocaleIdValue(std.locale.id* p0);
@@ -197,12 +191,10 @@ internal class Module1
 	/// The index is a ulong. A negative int cast to it without a check arrives as a value near
 	/// 2^64, far outside any facet table.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.locale.facet* GetFacetByIndex(std.locale.facet* p0, ulong p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReleaseFacet(std.locale.facet* p0);
@@ -211,13 +203,11 @@ internal class Module1
 	/// MarshalAs U1 maps the return to a one-byte C++ bool. Without it, the marshaler would read a
 	/// four-byte Win32 BOOL and could treat garbage in the upper three bytes as true.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern bool IsCodecvtAlwaysNoconv(std.codecvt_base* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
@@ -227,12 +217,10 @@ internal class Module1
 	/// sbyte is a signed 8-bit char, so bytes 0x80 to 0xFF arrive as -128 to -1. For example, 0xE9
 	/// becomes -23, and widening it to int without masking with 0xFF keeps it negative.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte GetCharAt(std.pk* p0, sbyte p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* ScanCharRange(std.pk* p0, sbyte* p1, sbyte* p2);
@@ -241,7 +229,6 @@ internal class Module1
 	/// The result is an unsigned 64-bit count. CountLocaleFacetsAlt, further down, has the
 	/// identical signature.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ulong CountLocaleFacets(std.locale.facet** p0, std.locale* p1);
@@ -250,19 +237,16 @@ internal class Module1
 	/// Like the two queries after it, this takes the stream's std::ios_base, the base class that
 	/// holds the state and format flags, and returns a one-byte bool.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern bool IsStreamGood(std.ios_base* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern bool IsStreamEof(std.ios_base* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
@@ -272,7 +256,6 @@ internal class Module1
 	/// The state comes back as one int, so individual conditions are tested with bitwise AND on the
 	/// result rather than by comparing for equality.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int GetStreamState(std.ios_base* p0);
@@ -281,12 +264,10 @@ internal class Module1
 	/// Takes two int bit sets after the stream and returns an int. Keeping that return value lets a
 	/// caller restore the earlier state afterwards.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int SetStreamFlagsMasked(std.ios_base* p0, int p1, int p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetStreamExceptions(std.ios_base* p0, int p1);
@@ -295,7 +276,6 @@ internal class Module1
 	/// Position is a 64-bit long, so offsets beyond 2147483647 bytes, common in large spectrum
 	/// files, are not truncated.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long GetStreamPosition(std.ios_base* p0);
@@ -304,7 +284,6 @@ internal class Module1
 	/// The offset is a long for the same reason as GetStreamPosition, and the result has the same
 	/// 64-bit type.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long SeekStreamPosition(std.ios_base* p0, long p1);
@@ -318,7 +297,6 @@ internal class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint HashSizeT(ulong p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReleaseAafBuffer(std.aaf* p0);
@@ -327,12 +305,10 @@ internal class Module1
 	/// The count is an int, so it tops out at 2147483647. Any larger value cannot be represented
 	/// through this call.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int GetAahSize(std.aah* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ClearAah(std.aah* p0);
@@ -341,7 +317,6 @@ internal class Module1
 	/// Returns the same pointer type it takes, so calls can be nested, as in
 	/// AppendInt(AppendDouble(k, 1.5), 2).
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* AppendDouble(std.kc* p0, double p1);
@@ -350,7 +325,6 @@ internal class Module1
 	/// Takes ulong, so a negative long passed through an unchecked cast arrives as a huge value.
 	/// For example, -1 becomes 18446744073709551615.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* AppendUnsigned(std.kc* p0, ulong p1);
@@ -358,7 +332,6 @@ internal class Module1
 	/// <summary>
 	/// Signed 64-bit counterpart of AppendUnsigned; negative values keep their sign.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* AppendLong(std.kc* p0, long p1);
@@ -367,17 +340,14 @@ internal class Module1
 	/// 32-bit signed overload. A long above 2147483647 must go through AppendLong, or an unchecked
 	/// cast wraps it to a negative number.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* AppendInt(std.kc* p0, int p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FinalizeKc(std.kc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyAakBuffer(std.aak* p0);
@@ -385,7 +355,6 @@ internal class Module1
 	/// <summary>
 	/// The count and result are both long, so a single call can describe more than 2 GiB of bytes.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long WriteZcBuffer(std.zc* p0, sbyte* p1, long p2);
@@ -393,12 +362,10 @@ internal class Module1
 	/// <summary>
 	/// Same shape as WriteZcBuffer: a byte pointer and a 64-bit count, with a 64-bit result.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long ReadZcBuffer(std.zc* p0, sbyte* p1, long p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ResetZc(std.zc* p0);
@@ -407,12 +374,10 @@ internal class Module1
 	/// Returns a raw narrow-character pointer into native memory. Turning it into a managed string
 	/// with new string(sbyte*) or Marshal.PtrToStringAnsi reads up to the first zero byte.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetAauText(std.aau* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.aaf* AssignAafFromZc(std.aaf* p0, std.zc* p1, int p2);
@@ -421,32 +386,26 @@ internal class Module1
 	/// The bool parameter is also marshaled as one byte through MarshalAs U1, matching a C++ bool
 	/// argument rather than a four-byte BOOL.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.aah* AssignAahFromZc(std.aah* p0, std.zc* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* AssignKcFromZc(std.kc* p0, std.zc* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.aak* AdvanceAak(std.aak* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte PeekAakChar(std.aak* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.zc* GetAakZc(std.aak* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetAakFlag(std.aak* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
@@ -455,17 +414,14 @@ internal class Module1
 	/// The length is a long while GetZcSize returns an int. Comparing the two truncates once a
 	/// value passes 2147483647.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long GetZcLength(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcBegin(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReplaceZcRange(std.zc* p0, sbyte* p1, sbyte* p2, sbyte* p3);
@@ -474,57 +430,46 @@ internal class Module1
 	/// The size argument is an int, so it cannot request more than 2147483647 even though
 	/// GetZcLength and GetZcCapacity report longs.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ResizeZc(std.zc* p0, int p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long GetZcCapacity(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcEnd(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcData(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcStorage(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void InsertIntoZc(std.zc* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReserveZc(std.zc* p0, int p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcCStr(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcBack(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcFront(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcTail(std.zc* p0);
@@ -532,7 +477,6 @@ internal class Module1
 	/// <summary>
 	/// An int result; see GetZcLength for the long form of a similar count.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int GetZcSize(std.zc* p0);
@@ -543,7 +487,6 @@ internal class Module1
 	/// stopped. The caller passes the addresses of two locals for those sbyte** slots and keeps the
 	/// _Mbstatet alive between calls that continue one conversion.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int ConvertCharacters(std.aas* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
@@ -552,28 +495,23 @@ internal class Module1
 	/// Same eight-argument layout as ConvertCharacters, so the same out-parameters and state rules
 	/// apply.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int ConvertCharactersUnchecked(std.aas* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern bool TrySetAahFlag(std.aah* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* CloneKc(std.kc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyKc(std.kc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* GetAakIterator(std.aak* p0);
@@ -582,17 +520,14 @@ internal class Module1
 	/// Writes through six out-parameters, two pointer pairs each followed by an int, so the caller
 	/// supplies the addresses of six locals to receive them.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void GetZcPointers(std.zc* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ResetZcState(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void AssignZcRange(std.zc* p0, sbyte* p1, sbyte* p2);
@@ -601,12 +536,10 @@ internal class Module1
 	/// The second argument has the same type as the result, so the caller provides the locale
 	/// storage that comes back and is responsible for destroying it.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.locale* GetZcLocale(std.zc* p0, std.locale* p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.zc* CloneZc(std.zc* p0);
@@ -615,32 +548,26 @@ internal class Module1
 	/// Takes the same state and input range as ConvertCharacters, but no output range, and returns
 	/// an int.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int ConvertMultibyteLength(std.aas* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte ExchangeAakChar(std.aak* p0, sbyte p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetZcSentinel(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int FindZcChar(std.zc* p0, sbyte p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int CountZc(std.zc* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int GetZcRank(std.zc* p0);
@@ -677,12 +604,10 @@ internal class Module1
 	/// The char is an sbyte, so bytes above 0x7F must be passed as their negative signed form, for
 	/// example 0xE9 as -23.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.kc* AppendKcChar(std.kc* p0, sbyte p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long ScanZcLength(std.zc* p0, sbyte* p1, long p2);
@@ -690,7 +615,6 @@ internal class Module1
 	/// <summary>
 	/// Same signature and result type as CountLocaleFacets.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ulong CountLocaleFacetsAlt(std.locale.facet** p0, std.locale* p1);
@@ -710,7 +634,6 @@ internal class Module1
 	/// pointer must be kept until success is known. The block may move, so pointers into the old
 	/// block are stale afterwards.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* realloc(void* p0, ulong p1);
@@ -728,7 +651,6 @@ internal class Module1
 	/// Takes a std::regex_constants::error_type, the enumeration that std::regex_error carries to
 	/// say which part of a pattern failed.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ThrowRegexError(std.regex_constants.error_type p0);
@@ -781,7 +703,6 @@ internal class Module1
 	/// failed, with the reason left in errno through _errno. Every non-null result needs exactly
 	/// one fclose.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _iobuf* OpenFileStream(sbyte* p0, int p1, int p2);
@@ -790,7 +711,6 @@ internal class Module1
 	/// Flushes pending output, then releases the FILE. It returns 0 on success or EOF on failure,
 	/// and the pointer is invalid afterwards in either case, so it is never closed a second time.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int fclose(_iobuf* p0);
@@ -800,12 +720,10 @@ internal class Module1
 	/// count. A stream buffer can then read and advance through the CRT buffer directly; those
 	/// addresses stay tied to that FILE and die with fclose.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _get_stream_buffer_pointers(_iobuf* p0, sbyte*** p1, sbyte*** p2, int** p3);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
@@ -816,7 +734,6 @@ internal class Module1
 	/// threads. Each call needs a matching _unlock_file on the same FILE, including on exception
 	/// paths, or other threads using the stream block indefinitely.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void _lock_file(_iobuf* p0);
@@ -824,7 +741,6 @@ internal class Module1
 	/// <summary>
 	/// Releases one level of the lock taken by _lock_file on the same FILE.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void _unlock_file(_iobuf* p0);
@@ -835,7 +751,6 @@ internal class Module1
 	/// element. A short count means end of file or an error, which the stream's own state tells
 	/// apart.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ulong fread(void* p0, ulong p1, ulong p2, _iobuf* p3);
@@ -844,7 +759,6 @@ internal class Module1
 	/// Returns the number of whole elements written; fewer than requested means a write error. Data
 	/// may sit in the FILE buffer until fflush or fclose pushes it out.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ulong fwrite(void* p0, ulong p1, ulong p2, _iobuf* p3);
@@ -853,7 +767,6 @@ internal class Module1
 	/// Stores the current position through the long pointer. The value is meant to be handed back
 	/// to fsetpos on the same stream, not used for arithmetic.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int fgetpos(_iobuf* p0, long* p1);
@@ -863,7 +776,6 @@ internal class Module1
 	/// SEEK_SET, SEEK_CUR and SEEK_END values, and returns 0 on success. A successful seek clears
 	/// end-of-file and discards bytes pushed back with ungetc.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _fseeki64(_iobuf* p0, long p1, int p2);
@@ -872,7 +784,6 @@ internal class Module1
 	/// Restores a position previously saved by fgetpos; it also clears end-of-file and drops
 	/// pushed-back bytes.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int fsetpos(_iobuf* p0, long* p1);
@@ -882,7 +793,6 @@ internal class Module1
 	/// buffer the CRT allocates its own of the given size, while a caller-supplied buffer must
 	/// outlive the stream. It returns 0 on success.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int setvbuf(_iobuf* p0, sbyte* p1, int p2, ulong p3);
@@ -891,12 +801,10 @@ internal class Module1
 	/// Writes buffered output for the stream and returns 0, or EOF on a write error. Passing null
 	/// flushes every open output stream.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int fflush(_iobuf* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ResetStreamBuffers();
@@ -905,7 +813,6 @@ internal class Module1
 	/// log2(8) is 3 and log2(1) is 0. An input of 0 gives negative infinity and a negative input
 	/// gives NaN, so counts derived from it are meaningful only for positive inputs.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern double log2(double p0);
@@ -979,7 +886,6 @@ internal class Module1
 	/// tail, where 1 - erf(x) would round to 0; erfc(6) is about 2.2e-17. The normal upper tail P(Z
 	/// &gt; z) is erfc(z / sqrt(2)) / 2, so z = 1.96 gives about 0.025.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern double erfc(double p0);
@@ -988,7 +894,6 @@ internal class Module1
 	/// The argument must be EOF or a value representable as unsigned char. A signed char byte such
 	/// as -23 has to be widened through byte first, otherwise behaviour is undefined.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int isupper(int p0);
@@ -997,7 +902,6 @@ internal class Module1
 	/// Tests only for '0' to '9'. It has the same argument-range rule as isupper, so signed bytes
 	/// are widened through byte before the call.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int isdigit(int p0);
@@ -1007,7 +911,6 @@ internal class Module1
 	/// whether the catch block is leaving by rethrow, in which case the exception object is kept
 	/// alive for the new search.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
@@ -1016,7 +919,6 @@ internal class Module1
 	/// Number of bytes of storage the register and unregister calls need. The caller reserves at
 	/// least this much and passes the same storage to both calls.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxQueryExceptionSize();
@@ -1025,7 +927,6 @@ internal class Module1
 	/// Nonzero when the exception pointers describe a rethrow of the exception already being
 	/// handled, rather than a new throw.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxDetectRethrow(void* p0);
@@ -1034,7 +935,6 @@ internal class Module1
 	/// Records the exception described by the first pointer as the thread's current one for the
 	/// length of a catch, saving the previous state into the storage given second.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
@@ -1044,7 +944,6 @@ internal class Module1
 	/// prepares the caught object. The int result is the filter's verdict on whether that handler
 	/// runs.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
@@ -1053,17 +952,14 @@ internal class Module1
 	/// Rounds halves away from zero: 2.5 gives 3 and -2.5 gives -3. Math.Round's default gives 2
 	/// and -2 for the same inputs.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern double round(double p0);
+	internal static double round(double p0) => Math.Round(p0, MidpointRounding.AwayFromZero);
 
 	/// <summary>
 	/// Returns the input unchanged when it has no uppercase form, so 'a' gives 'A' but '1' stays
 	/// '1'. It follows the same argument-range rule as isupper, and the mapping depends on the
 	/// current C locale.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int toupper(int p0);
@@ -1072,7 +968,6 @@ internal class Module1
 	/// Takes a signed 64-bit distance, so both forward and backward moves can be expressed; the
 	/// result has the same pointer type as the first argument.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.anw* ShiftAnw(std.anw* p0, long p1);
@@ -1089,7 +984,6 @@ internal class Module1
 	/// Pushes one byte back so the next fgetc returns it. Only one push-back is guaranteed, pushing
 	/// EOF fails and returns EOF, and a later seek discards the pushed byte.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int ungetc(int p0, _iobuf* p1);
@@ -1098,7 +992,6 @@ internal class Module1
 	/// Writes the value converted to unsigned char and returns that byte, or EOF on error. For
 	/// example, 0x141 writes and returns 0x41.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int fputc(int p0, _iobuf* p1);
@@ -1107,17 +1000,14 @@ internal class Module1
 	/// Returns the next byte as 0 to 255, or EOF (-1) at end of file or on error, so the result is
 	/// kept as int. Stored in an sbyte, byte 0xFF would become -1 and look like EOF.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int fgetc(_iobuf* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReleaseCharBuffer(sbyte* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FreeCStringArray(sbyte* p0);
@@ -1129,7 +1019,6 @@ internal class Module1
 	/// "0x1A" gives 26 and "012" gives 10. Out-of-range text yields LONG_MAX or LONG_MIN with errno
 	/// set to ERANGE, and the int return matches Windows' 32-bit long.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int strtol(sbyte* p0, sbyte** p1, int p2);
@@ -1165,12 +1054,10 @@ internal class Module1
 	/// point. In a locale using '.', "1,5" parses as 1 and stops at the comma. Overflow returns
 	/// plus or minus HUGE_VAL with errno set to ERANGE.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double strtod(sbyte* p0, sbyte** p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ClearErrorState();
@@ -1180,7 +1067,6 @@ internal class Module1
 	/// overflows. 2^32 elements of 2^33 bytes would wrap past 2^64, so the request is refused
 	/// rather than under-allocated. The block goes back only through free.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* calloc(ulong p0, ulong p1);
@@ -1190,17 +1076,14 @@ internal class Module1
 	/// null character, -1 for an invalid sequence, or -2 when the p2 bytes available end
 	/// mid-character, with the _Mbstatet holding the partial state for the next call.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _Mbrtowc(char* p0, sbyte* p1, ulong p2, _Mbstatet* p3, _Cvtvec* p4);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.locale._Locimp* GetGlobalLocaleImpl();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.locale._Locimp* CreateLocaleImpl([MarshalAs(UnmanagedType.U1)] bool p0);
@@ -1211,7 +1094,6 @@ internal class Module1
 	/// result needs; when that exceeds the destination room, the destination is unusable and the
 	/// call is repeated with a larger buffer.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ulong _Strxfrm(sbyte* p0, sbyte* p1, sbyte* p2, sbyte* p3, _Collvec* p4);
@@ -1221,17 +1103,14 @@ internal class Module1
 	/// zero or positive value. Both ranges are given by begin and end pointers, not by a
 	/// terminating zero.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _Strcoll(sbyte* p0, sbyte* p1, sbyte* p2, sbyte* p3, _Collvec* p4);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int ClassifyCharacter(int p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetErrorMessage(int p0);
@@ -1253,7 +1132,6 @@ internal class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ulong __std_system_error_allocate_message(uint p0, sbyte** p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReleaseErrorMessage(sbyte* p0);
@@ -1261,7 +1139,6 @@ internal class Module1
 	/// <summary>
 	/// ceilf(1.2f) is 2 and ceilf(-1.2f) is -1, so for negative inputs it moves toward zero.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern float ceilf(float p0);
@@ -1270,7 +1147,6 @@ internal class Module1
 	/// Unlocks what AcquireLockit locked on the same _Lockit storage. Each acquire is paired with
 	/// exactly one release, including when an exception passes through.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReleaseLockit(std._Lockit* p0);
@@ -1280,7 +1156,6 @@ internal class Module1
 	/// selects. A second acquire of the same kind on one thread nests, and each one needs its own
 	/// release.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std._Lockit* AcquireLockit(std._Lockit* p0, int p1);
@@ -1289,24 +1164,21 @@ internal class Module1
 	/// Reports an invalid argument to the CRT's handler and then ends the process; it does not
 	/// return, so nothing after a call to it runs.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void _invalid_parameter_noinfo_noreturn();
 
 	/// <summary>
-	/// Throwing operator new: it does not return null, and failure surfaces as std::bad_alloc in
-	/// native code. The @ only lets the keyword serve as an identifier.
+	/// Throwing operator new: it does not return null, and failure surfaces as OutOfMemoryException
+	/// from Marshal.AllocHGlobal. The @ only lets the keyword serve as an identifier.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void* @new(ulong p0);
+	internal unsafe static void* @new(ulong p0) => (void*)Marshal.AllocHGlobal(checked((IntPtr)(long)p0));
 
 	/// <summary>
 	/// Returns a pointer to the first occurrence of the byte, or null. Searching for 0 finds the
 	/// terminator itself instead of returning null.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* strchr(sbyte* p0, int p1);
@@ -1315,7 +1187,6 @@ internal class Module1
 	/// Raises a C++ exception from the object and its _s__ThrowInfo type description; it does not
 	/// return normally.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
@@ -1324,7 +1195,6 @@ internal class Module1
 	/// Copies the exception_ptr at the second address into the storage at the first, sharing the
 	/// same exception object. Each copy then needs its own __ExceptionPtrDestroy.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __ExceptionPtrCopy(void* p0, void* p1);
@@ -1333,7 +1203,6 @@ internal class Module1
 	/// Drops one exception_ptr's hold on its exception; the object is freed when the last holder is
 	/// destroyed.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __ExceptionPtrDestroy(void* p0);
@@ -1343,18 +1212,16 @@ internal class Module1
 	internal unsafe static extern void ClearBuffer(void* p0, ulong p1);
 
 	/// <summary>
-	/// Sized delete: the size must equal the one passed to operator new for this block, or the
-	/// behaviour is undefined.
+	/// Sized delete: the size must equal the one passed to operator new for this block. The block
+	/// goes back through Marshal.FreeHGlobal, so the size is not needed to free it.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0, ulong p1);
+	internal unsafe static void delete(void* p0, ulong p1) => Marshal.FreeHGlobal((IntPtr)p0);
 
 	/// <summary>
 	/// Frees the message text that a __std_exception_copy made for this data block. Each copied
 	/// block is destroyed exactly once.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
@@ -1363,7 +1230,6 @@ internal class Module1
 	/// Copies the message of a std::exception from the first data block into the second,
 	/// duplicating the text when the source owns it, so the copy survives the original.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
@@ -1372,7 +1238,6 @@ internal class Module1
 	/// Releases blocks from calloc or realloc, and null is a no-op. Freeing the same pointer twice
 	/// is undefined behaviour.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void free(void* p0);
@@ -1382,7 +1247,6 @@ internal class Module1
 	/// memcpy, it is correct when the ranges overlap, such as shifting bytes 0 to 9 one place right
 	/// within the same buffer.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* memmove(void* p0, void* p1, ulong p2);
@@ -1392,7 +1256,6 @@ internal class Module1
 	/// another. The CRT does not reset it on success, so it is cleared to 0 before a call whose
 	/// failure is to be detected.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int* _errno();
@@ -1403,12 +1266,10 @@ internal class Module1
 	/// return equals the size passed, for example 260 for a 260-character buffer, with the
 	/// insufficient-buffer error saved by SetLastError.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint GetModuleFileNameW(my_windows.HINSTANCE__* p0, char* p1, uint p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long GetStreamBufferSize(std.ios_base* p0);
@@ -1421,7 +1282,6 @@ internal class Module1
 	/// Wakes the condition variables that std::notify_all_at_thread_exit registered for the current
 	/// thread. It is the last step of thread exit, after thread-local objects are destroyed.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _Cnd_do_broadcast_at_thread_exit();
@@ -1431,7 +1291,6 @@ internal class Module1
 	/// only reports, as nonzero, whether an interpreter exists. It returns the command's exit code,
 	/// or -1 with errno set when the interpreter could not start.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int system(sbyte* p0);
@@ -1440,7 +1299,6 @@ internal class Module1
 	/// Number of logical processors, or 0 when it cannot be determined. A worker count taken
 	/// straight from it would be 0 in that case, so a floor of 1 keeps work moving.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint _Thrd_hardware_concurrency();
@@ -1450,7 +1308,6 @@ internal class Module1
 	/// null; the return is a status code. A thread can be joined only once, and joining the calling
 	/// thread would wait forever.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _Thrd_join(_Thrd_t p0, int* p1);
@@ -1459,12 +1316,10 @@ internal class Module1
 	/// Numeric id of the calling thread. Ids of finished threads can be reused, so an id identifies
 	/// a thread only while that thread runs.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint _Thrd_id();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ExitThreadWithCode(int p0);
@@ -1513,7 +1368,6 @@ internal class Module1
 	/// Current time as 64-bit ticks of 100 nanoseconds since the Unix epoch, so 10,000,000 ticks
 	/// make one second.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern long _Xtime_get_ticks();
@@ -1523,7 +1377,6 @@ internal class Module1
 	/// byte size is the ulong. The text always takes 26 bytes with its newline and terminator, so a
 	/// smaller buffer makes the call fail with a nonzero result.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _ctime64_s(sbyte* p0, ulong p1, long* p2);
@@ -1533,7 +1386,6 @@ internal class Module1
 	/// value would. It is also stored through the pointer when that is not null, and -1 signals
 	/// failure.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long _time64(long* p0);
@@ -1542,7 +1394,6 @@ internal class Module1
 	/// Calls the installed terminate handler, which by default aborts the process; it does not
 	/// return.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
@@ -1562,17 +1413,14 @@ internal class Module1
 	/// lconv is the C structure of numeric and monetary formatting rules, such as the decimal point
 	/// and digit grouping, read here from a _Locinfo.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern lconv* GetLocaleConventions(std._Locinfo* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetLocaleName(std._Locinfo* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetLocaleNameAlt(std._Locinfo* p0);
@@ -1883,7 +1731,6 @@ internal class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.fu* AppendFuRange(std.fu* p0, sbyte* p1, sbyte* p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern std.locale* GetGlobalLocale();
@@ -1899,7 +1746,6 @@ internal class Module1
 	/// Runs registered exit handlers and flushes streams without ending the process, so execution
 	/// continues after it returns.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _cexit();
@@ -1909,7 +1755,6 @@ internal class Module1
 	/// timer's resolution. Sleep(0) gives up the rest of the time slice only to ready threads of
 	/// equal priority.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(uint p0);
@@ -1918,7 +1763,6 @@ internal class Module1
 	/// Ends the process at once without running exit handlers or flushing stdio buffers, so output
 	/// still sitting in a FILE buffer is lost.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void abort();
@@ -1932,7 +1776,6 @@ internal class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -1967,7 +1810,6 @@ internal class Module1
 	/// Address of the calling thread's slot for the context record of the exception being handled;
 	/// each thread has its own slot.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void** __current_exception_context();
@@ -1976,7 +1818,6 @@ internal class Module1
 	/// Address of the calling thread's slot for the exception record being handled; it reflects
 	/// only exceptions on that thread.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void** __current_exception();
@@ -1993,7 +1834,6 @@ internal class Module1
 	/// Sets the default text or binary mode for streams opened without an explicit mode, using the
 	/// value from _get_startup_file_mode.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _set_fmode(int p0);
@@ -2005,7 +1845,6 @@ internal class Module1
 	/// <summary>
 	/// Wide environment block captured at startup; it is an array of strings ended by a null entry.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char** _get_initial_wide_environment();
@@ -2014,7 +1853,6 @@ internal class Module1
 	/// With a null name it returns the executable's own handle. No reference is added, so the
 	/// handle is not passed to FreeLibrary.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern HINSTANCE__* GetModuleHandleW(char* p0);
@@ -2023,7 +1861,6 @@ internal class Module1
 	/// Builds the wide argument count and array from the command line. The mode decides whether
 	/// wildcard arguments are expanded, and 0 means success.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _configure_wide_argv(_crt_argv_mode p0);
@@ -2036,7 +1873,6 @@ internal class Module1
 	/// Chooses whether locale changes affect only the calling thread or the whole process, and
 	/// returns the previous setting.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _configthreadlocale(int p0);
@@ -2049,7 +1885,6 @@ internal class Module1
 	/// Tells the CRT whether it runs as a console or windowed program, which decides where its own
 	/// error messages are shown.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _set_app_type(_crt_app_type p0);
@@ -2062,7 +1897,6 @@ internal class Module1
 	/// Pointer to the CRT's default commit flag for newly opened streams. When that flag is on,
 	/// fflush also forces data to disk.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int* __p__commode();
@@ -2071,7 +1905,6 @@ internal class Module1
 	/// Maps a structured exception, such as a floating-point fault, to the matching C signal
 	/// handler and returns the filter verdict that decides whether the surrounding handler runs.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _seh_filter_exe(uint p0, _EXCEPTION_POINTERS* p1);
@@ -2080,8 +1913,475 @@ internal class Module1
 	/// A value of 1 makes malloc failures call the new handler the way operator new does; the
 	/// previous mode is returned.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _set_new_mode(int p0);
+
+	/// <summary>
+	/// XIC settings the browser reads and sets: the mass tolerance in ppm (dcr), the smoothing
+	/// width in points (dcx), whether a peak ends where the trace turns up again (ddt), and
+	/// whether a small peak still counts (dds). The defaults match the designer's controls.
+	/// </summary>
+	internal static double dcr = 10;
+	internal static int dcx = 5;
+	internal static bool ddt = true;
+	internal static bool dds = true;
+
+	/// <summary>
+	/// Analysis settings that InitDefaultSettings, InitializeDefaults and the power-constant
+	/// initialisers overwrite, and the native table that SkipTrailingWhitespace hands on.
+	/// </summary>
+	internal static int dpd;
+	internal static double doy;
+	internal static int dox;
+	internal static int dow;
+	internal static double dov;
+	internal static double dou;
+	internal static double dot;
+	internal static double dos;
+	internal static double dor;
+	internal static double dpi;
+	internal unsafe static void* drv;
+
+	// Native entry points that the helpers in Module1.2-6 call.
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern bool abbn(__std_fs_find_data* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abbr(std.filesystem.path* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abdz(msdc.DataTable* p0, long p1, std.fu* p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern bool abgm(msdc.RunMsps* p0, std.fu* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern bool abgn(msdc.RunMsps* p0, std.fu* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern bool abii(msdc.TargetedXic* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abjb(msdc.TargetedXic* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abjp(std.bsc* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ablg(std.bsl* p0, std.thread* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ablo(std.brq* p0, std.hy* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abne(std.ve* p0, msdc.MSPepSearch** p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abnz(std.th* p0, std.rx** p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abob(std.th* p0, std.rx** p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void aboq(std.vo* p0, std.tc* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abpd(std.qu* p0, std.yd* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abpj(std.up* p0, msdc.InSourceAnnotate.XicInfo** p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abqd(std.qf* p0, long* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abqy(std.bry* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abqz(std.brw* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abrg(std.bsg* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abro(std.brs* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abrq(std.brv* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abrs(std.bsk* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abrv(std.bsl* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abry(std.brq* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void absa(std.brp* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void absc(std.bti* p0, ulong p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void absi(std.brk* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abso(std.tn* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void absp(std.tj* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abss(std.ve* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abte(std.vm* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abtg(std.vn* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abtk(std.vo* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void abtp(std.qu* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern bool acbo(long p0, std.rx* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void acbw(std.bsy* p0, std.btd* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void acca(std.bta* p0, std.bte* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void acdh(std.btj* p0, std.btk* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void acdl(std.adq* p0, std.adr* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void acez(std.acd* p0, std.afb* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern long acgo(std.btd* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern long acgp(std.bte* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern long acgw(std.btk* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern long achh(std.afb* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void achj(std.rx** p0, std.rx** p1, std.rx** p2, std.vl* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void achl(msdc.InSourceAnnotate.XicInfo** p0, msdc.InSourceAnnotate.XicInfo** p1, msdc.InSourceAnnotate.XicInfo** p2, std.agi* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void aczx(valnorel.RunMsps.Task* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void aczy(std.awy* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal static extern bool addc(long p0, long p1, long p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void addr(std.bxl* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern valnorel.TargetedXic.Param** adhw(valnorel.TargetedXic.Param** p0, valnorel.TargetedXic.Param** p1, valnorel.TargetedXic.Param** p2, std.bsi* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void adkv(std.bfv* p0, std.bfv* p1, std.bfv* p2, std.bsj* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void adkx(valnorel.DataTable* p0, valnorel.DataTable* p1, valnorel.DataTable* p2, std.btv* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ahlv(std.qy* p0, std.qy* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern std.aah* ahsf(std.aah* p0, std.fu* p1, sbyte p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ReplaceAnnotation(std.vh* p0, msdc.InSourceAnnotate.Annotation* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ReplaceIdentification(std.uo* p0, msdc.Identification* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ReplaceIsotopeCorrelation(std.xg* p0, msdc.IsotopeCorrelation* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ReplaceMzmlReader(std.vy* p0, msdc.reader.MzmlReader* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ReplaceTdfReader(std.vu* p0, msdc.tdf.TdfReader* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal static extern void rzt();
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern char* sdo(char* p0, char* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern std.filesystem.path* sdx(std.filesystem.path* p0, std.filesystem.path* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void sjl(msdc.Element.Permutation* p0, msdc.Element.Permutation* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void skg(msdc.Molecule.Combination* p0, msdc.Molecule.Combination* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal static extern double smr(double p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void sos(msdc.IsotopeCorrelation* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void spr(msdc.XIC* p0, double p1, double p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void spr(msdc.XIC* p0, std.gz* p1, double p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern double sps(msdc.XIC* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ssb(msdc.MzmlFile* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ssr(msdc.TimsDataFile* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ssx(msdc.DataTable* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ssx(valnorel.DataTable* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern long sti(msdc.DataTable* p0, std.fu* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void stt(msdc.DataTable* p0, msdc.DataTable* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void stv(msdc.DataTable* p0, long p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void sue(msdc.DataTable* p0, std.fu* p1, int p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void sun(msdc.Group* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void svv(std.ke* p0, std.uo* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void sxe(std.sy* p0, std.sz* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void syy(std.hz* p0, std.hx* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void szo(std.hv* p0, std.ho* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void szq(std.hv* p0, std.ho* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tba(std.sb* p0, std.hk* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tbc(std.sb* p0, std.hk* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tbn(std.sa* p0, std.rx* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tcr(std.xj* p0, ulong* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tex(std.re* p0, std.re* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern int tic(long p0, int* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tqy(std.pn* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tuy(std.ke* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tvc(std.adh* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tvi(std.uu* p0, std.uu* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tvj(std.uw* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tvt(std.vk* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tvx(std.th* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void twc(std.sy* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void twe(std.kf* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void twl(std.vr* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void txa(boost.exception_detail.wy* p0, long p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void txh(std.hz* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void txo(std.hv* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void txq(std.hr* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void txu(std.hq* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tyd(std.sb* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tyg(std.sa* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tyw(std.xh* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tyz(std.xj* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void tzn(std.xo* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ubt(std.rq* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal static extern void udy(ulong p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void uie(std.pn* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void uim(std.pn* p0, std.pn* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void uiw(std.fu* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ujn(std.fu* p0, std.fu* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ukt(msdc.Identification* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void uku(msdc.InSourceAnnotate.Annotation* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ukv(msdc.XIC* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void ukw(msdc.XIC.XIClet* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void uqo(std.ye* p0, std.ye* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void uvh(std.ye* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void uvt(std.ahd* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern char* uxd(char* p0, char* p1, void* p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void vmd(std.abk* p0, std.adk* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void vmh(std.abm* p0, std.adt* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void voe(std.hq* p0, long p1, std.ho* p2);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void vqy(std.abu* p0, std.aga* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void vsk(std.abz* p0, std.agk* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void vti(std.ags* p0, std.agt* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern double* wcq(double* p0, double* p1, double* p2, std.zf* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern double* wcr(double* p0, ulong p1, double* p2, std.zf* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern std.fu* wda(std.fu* p0, std.fu* p1, std.fu* p2, std.zg* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void* wem(std.adk* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void* weo(std.adt* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void* wge(std.agk* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void* wgl(std.agt* p0);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void whf(std.gv* p0, std.gv* p1, std.gv* p2, std.xr* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void whj(std.gz* p0, std.gz* p1, std.gz* p2, std.yc* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void whn(std.jo* p0, std.jo* p1, std.jo* p2, std.yx* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void whp(long* p0, long* p1, long* p2, std.zh* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void whr(int* p0, int* p1, int* p2, std.zi* p3);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern ulong wty(std.avq* p0, std.fu* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern bool wyr(std.fu* p0, sbyte* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern bool wyr(std.fu* p0, std.fu* p1);
+
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal unsafe static extern void* yea(ulong p0);
 }
