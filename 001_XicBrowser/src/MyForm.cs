@@ -61,7 +61,7 @@ namespace XicBrowser
 		public DataFile pMzmlFile;
 
 		/// <summary>
-		/// Freed in release_resources through Module1.pcq and Module1.delete when it is non-null.
+		/// Freed in release_resources through Module1.destroy_data_table and Module1.delete when it is non-null.
 		/// </summary>
 		public unsafe DataTable* pDataTable;
 
@@ -282,7 +282,7 @@ namespace XicBrowser
 
 		/// <summary>
 		/// The designer container is disposed first; it owns the tooltip and the three context
-		/// menus. The native table, when present, goes through Module1.pcq before Module1.delete.
+		/// menus. The native table, when present, goes through Module1.destroy_data_table before Module1.delete.
 		/// GC.KeepAlive keeps the form reachable until the native calls return.
 		/// </summary>
 		private unsafe void release_resources()
@@ -296,7 +296,7 @@ namespace XicBrowser
 			if (ptr != null)
 			{
 				DataTable* ptr2 = ptr;
-				Module1.pcq(ptr2);
+				Module1.destroy_data_table(ptr2);
 				Module1.delete(ptr2, 136uL);
 			}
 			GC.KeepAlive(this);
@@ -2590,6 +2590,769 @@ namespace XicBrowser
 			{
 				base.Dispose(false);
 			}
+		}
+
+		/// <summary>
+		/// Hits of pDataTable, one per table row, read when the table is loaded or handed in. Grid
+		/// rows carry their Hit in Tag.
+		/// </summary>
+		private Hit[] hits;
+
+		/// <summary>
+		/// The hit whose traces are drawn and the MS1 spectrum shown with them. Redrawing the same
+		/// hit keeps the MS1 scan that the arrows or a click on the XIC chart picked.
+		/// </summary>
+		private Hit plotted_hit;
+
+		private Spectrum current_ms1;
+
+		private static readonly string session_file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "XicBrowser", "session.tsv");
+
+		/// <summary>
+		/// The run the hits belong to: pMzmlFile when a compare window set it, else comp_rep's
+		/// first replicate.
+		/// </summary>
+		private DataFile get_raw_file()
+		{
+			if (this.pMzmlFile != null)
+			{
+				return this.pMzmlFile;
+			}
+			return this.comp_rep == null ? null : this.comp_rep.rawfile1;
+		}
+
+		private void button_Browse_ChooseRawFile_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Title = "Select an mzML file";
+			openFileDialog.Multiselect = false;
+			openFileDialog.Filter = "mzML files|*.mzML|All files|*.*";
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				this.label_Browse_RawFile.Text = openFileDialog.FileName;
+				// Loads at once only when the ID file is already chosen.
+				if (this.label_Browse_IdFile.Text.Length > 0)
+				{
+					button_Browse_Go_Click(null, null);
+				}
+			}
+		}
+
+		/// <summary>
+		/// With an ID file named in its label, loads the MS file (kept when the path is the same)
+		/// and the ID file, which replaces and frees pDataTable. Without one, refills from the
+		/// pDataTable handed in. Every refusal shows a message and leaves the grids as they were.
+		/// </summary>
+		private unsafe void button_Browse_Go_Click(object sender, EventArgs e)
+		{
+			double min_score;
+			if (!double.TryParse(this.textBox_Browse_MinScore.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out min_score))
+			{
+				MessageBox.Show("Min score must be a number");
+				return;
+			}
+			if (this.label_Browse_IdFile.Text.Length > 0)
+			{
+				if (this.label_Browse_RawFile.Text.Length == 0)
+				{
+					MessageBox.Show("Choose an MS file first");
+					return;
+				}
+				DataTable* table = null;
+				try
+				{
+					DataFile raw_file = get_raw_file();
+					if (raw_file == null || raw_file.path != this.label_Browse_RawFile.Text)
+					{
+						raw_file = new DataFile(this.label_Browse_RawFile.Text);
+					}
+					table = (DataTable*)Module1.@new(136uL);
+					Module1.load_data_table(table, this.label_Browse_IdFile.Text);
+					Hit[] new_hits = IdColumns.read_hits(table, raw_file);
+					if (this.pDataTable != null)
+					{
+						Module1.destroy_data_table(this.pDataTable);
+						Module1.delete(this.pDataTable, 136uL);
+					}
+					this.pDataTable = table;
+					this.hits = new_hits;
+					if (this.pMzmlFile == null)
+					{
+						this.comp_rep = new CompareReplicates();
+						this.comp_rep.rawfile1 = raw_file;
+					}
+				}
+				catch (Exception ex)
+				{
+					if (table != null)
+					{
+						Module1.destroy_data_table(table);
+						Module1.delete(table, 136uL);
+					}
+					MessageBox.Show(ex.Message);
+					return;
+				}
+			}
+			else if (this.pDataTable == null)
+			{
+				MessageBox.Show("Choose an MS file and an ID file first");
+				return;
+			}
+			else
+			{
+				try
+				{
+					this.hits = IdColumns.read_hits(this.pDataTable, get_raw_file());
+				}
+				catch (Exception ex)
+				{
+					MessageBox.Show(ex.Message);
+					return;
+				}
+			}
+			fill_Signature_table(min_score);
+		}
+
+		/// <summary>
+		/// One column per table column and one row per hit that passes the min score and, when
+		/// "top hits" is checked, has rank 1. Scan cells hold ints and every other cell the table's
+		/// text, as the two find_row_index overloads read them.
+		/// </summary>
+		private unsafe void fill_Signature_table(double min_score)
+		{
+			DataGridView dgv = this.dataGridView_Browse_Signature;
+			int scan_column = IdColumns.find(this.pDataTable, IdColumns.scan);
+			int column_count = Module1.get_column_count(this.pDataTable);
+			this.plotted_hit = null;
+			this.dataGridView_Browse_XicGroup.Rows.Clear();
+			this.dataGridView_Browse_XicGroup.Columns.Clear();
+			dgv.Rows.Clear();
+			dgv.Columns.Clear();
+			dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgv.ReadOnly = true;
+			dgv.AllowUserToAddRows = false;
+			// Mono gives a new row its default height, too low for the grid's font to be drawn.
+			dgv.RowTemplate.Height = (dgv.RowsDefaultCellStyle.Font ?? dgv.DefaultCellStyle.Font).Height + 8;
+			for (int column = 0; column < column_count; column++)
+			{
+				string name = Module1.get_column_name(this.pDataTable, column);
+				dgv.Columns.Add(name, name);
+				dgv.Columns[column].ValueType = column == scan_column ? typeof(int) : typeof(string);
+			}
+			List<DataGridViewRow> rows = new List<DataGridViewRow>();
+			foreach (Hit hit in this.hits)
+			{
+				if (hit.score < min_score || (this.checkBox_ShowTopHits.Checked && hit.rank != 1))
+				{
+					continue;
+				}
+				DataGridViewRow row = (DataGridViewRow)dgv.RowTemplate.Clone();
+				row.CreateCells(dgv);
+				for (int column = 0; column < column_count; column++)
+				{
+					row.Cells[column].Value = column == scan_column ? (object)hit.scan : Module1.get_cell(this.pDataTable, hit.row, column);
+				}
+				row.Tag = hit;
+				rows.Add(row);
+			}
+			dgv.Rows.AddRange(rows.ToArray());
+			dgv.ClearSelection();
+			copy_Signature_row_handles();
+			this.cm_DgvSignature_ShowAllData.Enabled = false;
+			this.comboBox_Columns.Items.Clear();
+			foreach (DataGridViewColumn column in dgv.Columns)
+			{
+				this.comboBox_Columns.Items.Add(column.Name);
+			}
+			if (this.comboBox_Columns.Items.Count > 0)
+			{
+				this.comboBox_Columns.SelectedIndex = 0;
+			}
+			apply_saved_columns();
+			set_session_info();
+			this.splitContainer_DgvsCharts.Visible = true;
+		}
+
+		/// <summary>
+		/// Returns -1 when the grid has no column of that name.
+		/// </summary>
+		private unsafe int get_column_index(fn* name, DataGridView dgv)
+		{
+			DataGridViewColumn column = dgv.Columns[name->ToString()];
+			return column == null ? -1 : column.Index;
+		}
+
+		/// <summary>
+		/// Scan columns hold ints, so their search term must be a whole number; every other column
+		/// is matched as text.
+		/// </summary>
+		private unsafe void button_Browse_FindScan_Click(object sender, EventArgs e)
+		{
+			string column_name = this.comboBox_Columns.Text;
+			string value = this.textBox_Browse_SearchTerm.Text.Trim();
+			DataGridView dgv = this.dataGridView_Browse_Signature;
+			DataGridViewColumn column = dgv.Columns[column_name];
+			if (column == null || value.Length == 0)
+			{
+				MessageBox.Show("Choose a column and enter a value to find");
+				return;
+			}
+			int row_index = -1;
+			fixed (char* text = column_name)
+			{
+				fn name = new fn(text);
+				int number;
+				if (column.ValueType != typeof(int))
+				{
+					row_index = find_row_index(&name, value, dgv);
+				}
+				else if (int.TryParse(value, out number))
+				{
+					row_index = find_row_index(&name, number, dgv);
+				}
+			}
+			if (row_index < 0)
+			{
+				MessageBox.Show("No " + column_name + " matches " + value);
+				return;
+			}
+			dgv.ClearSelection();
+			dgv.Rows[row_index].Selected = true;
+			dgv.CurrentCell = dgv.Rows[row_index].Cells[column.Index];
+			dataGridView_Browse_Signature_CellClick(null, null);
+		}
+
+		/// <summary>
+		/// Narrows the hit grid to the rows whose column equals value, keeping the full list in
+		/// dgv_Signature_rows for "Show all data". The rows are selected, so the "Selected" PSM
+		/// view lists them, and the first is plotted.
+		/// </summary>
+		public unsafe void show_matching_rows(fn* column_name, string value)
+		{
+			DataGridView dgv = this.dataGridView_Browse_Signature;
+			int column_index = get_column_index(column_name, dgv);
+			if (column_index < 0 || this.dgv_Signature_rows == null)
+			{
+				return;
+			}
+			List<DataGridViewRow> rows = new List<DataGridViewRow>();
+			foreach (DataGridViewRow row in this.dgv_Signature_rows)
+			{
+				if (Convert.ToString(row.Cells[column_index].Value, System.Globalization.CultureInfo.InvariantCulture) == value)
+				{
+					rows.Add(row);
+				}
+			}
+			dgv.Rows.Clear();
+			dgv.Rows.AddRange(rows.ToArray());
+			this.cm_DgvSignature_ShowAllData.Enabled = true;
+			dgv.SelectAll();
+			if (rows.Count > 0)
+			{
+				dgv.CurrentCell = dgv.Rows[0].Cells[column_index];
+				dgv.SelectAll();
+				dataGridView_Browse_Signature_CellClick(null, null);
+			}
+			else
+			{
+				clear_XicGroup_table();
+			}
+		}
+
+		/// <summary>
+		/// Lists the PSMs of the current hit's group in the trace grid and plots the first.
+		/// </summary>
+		private void dataGridView_Browse_Signature_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (get_signature_hit() == null)
+			{
+				return;
+			}
+			update_XicGroup_table();
+		}
+
+		private Hit get_signature_hit()
+		{
+			DataGridView dgv = this.dataGridView_Browse_Signature;
+			DataGridViewRow row = dgv.CurrentRow;
+			if (dgv.SelectedRows.Count > 0 && (row == null || !row.Selected))
+			{
+				row = dgv.SelectedRows[0];
+			}
+			return row == null ? null : row.Tag as Hit;
+		}
+
+		/// <summary>
+		/// Unfiltered lists the hits of the same peptide, Mass matched those within Module1.dcr
+		/// ppm at the same charge, and Selected the selected hit rows.
+		/// </summary>
+		private unsafe void update_XicGroup_table()
+		{
+			Hit current = get_signature_hit();
+			if (current == null || this.pDataTable == null)
+			{
+				return;
+			}
+			List<Hit> group = new List<Hit>();
+			if (this.cm_DgvXicGroup_ShowPSMs_Selected.Checked)
+			{
+				foreach (DataGridViewRow row in this.dataGridView_Browse_Signature.Rows)
+				{
+					if (row.Selected)
+					{
+						group.Add((Hit)row.Tag);
+					}
+				}
+			}
+			else
+			{
+				foreach (Hit hit in this.hits)
+				{
+					if (this.cm_DgvXicGroup_ShowPSMs_MassMatched.Checked ? (hit.charge == current.charge && Module1.ComputePpmError(null, hit.mz, current.mz, 0.0) <= Module1.dcr) : hit.peptide == current.peptide)
+					{
+						group.Add(hit);
+					}
+				}
+			}
+			if (!group.Contains(current))
+			{
+				group.Insert(0, current);
+			}
+			DataGridView dgv = this.dataGridView_Browse_XicGroup;
+			int scan_column = IdColumns.find(this.pDataTable, IdColumns.scan);
+			int column_count = Module1.get_column_count(this.pDataTable);
+			dgv.Rows.Clear();
+			if (dgv.ColumnCount != column_count)
+			{
+				dgv.Columns.Clear();
+				dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+				dgv.ReadOnly = true;
+				dgv.AllowUserToAddRows = false;
+				dgv.RowTemplate.Height = (dgv.RowsDefaultCellStyle.Font ?? dgv.DefaultCellStyle.Font).Height + 8;
+				for (int column = 0; column < column_count; column++)
+				{
+					string name = Module1.get_column_name(this.pDataTable, column);
+					dgv.Columns.Add(name, name);
+					dgv.Columns[column].ValueType = column == scan_column ? typeof(int) : typeof(string);
+				}
+				set_XicGroup_column_visibility();
+			}
+			foreach (Hit hit in group)
+			{
+				DataGridViewRow row = (DataGridViewRow)dgv.RowTemplate.Clone();
+				row.CreateCells(dgv);
+				for (int column = 0; column < column_count; column++)
+				{
+					row.Cells[column].Value = column == scan_column ? (object)hit.scan : Module1.get_cell(this.pDataTable, hit.row, column);
+				}
+				row.Tag = hit;
+				dgv.Rows.Add(row);
+			}
+			dgv.ClearSelection();
+			dgv.Rows[0].Selected = true;
+			dgv.CurrentCell = dgv.Rows[0].Cells[dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+			dataGridView_Browse_XicGroup_CellClick(null, null);
+		}
+
+		/// <summary>
+		/// The Default set is scan, peptide, charge, m/z (or the neutral mass it is computed
+		/// from), RT and score; All shows every column.
+		/// </summary>
+		private unsafe void set_XicGroup_column_visibility()
+		{
+			if (this.pDataTable == null)
+			{
+				return;
+			}
+			HashSet<int> default_columns = new HashSet<int>();
+			foreach (string[] aliases in new string[][] { IdColumns.scan, IdColumns.peptide, IdColumns.charge, IdColumns.mz, IdColumns.neutral_mass, IdColumns.rt, IdColumns.score })
+			{
+				default_columns.Add(IdColumns.find(this.pDataTable, aliases));
+			}
+			foreach (DataGridViewColumn column in this.dataGridView_Browse_XicGroup.Columns)
+			{
+				column.Visible = this.cm_DgvXicGroup_ShowColumns_All.Checked || default_columns.Contains(column.Index);
+			}
+		}
+
+		private void cm_DgvXicGroup_ShowColumns_Default_Click(object sender, EventArgs e)
+		{
+			if (!this.cm_DgvXicGroup_ShowColumns_Default.Checked)
+			{
+				this.cm_DgvXicGroup_ShowColumns_Default.Checked = true;
+				this.cm_DgvXicGroup_ShowColumns_All.Checked = false;
+				set_XicGroup_column_visibility();
+			}
+		}
+
+		/// <summary>
+		/// Plots the current trace row: its XIC and the MS1 spectrum at its precursor, or at the
+		/// scan picked since for the same hit.
+		/// </summary>
+		private void dataGridView_Browse_XicGroup_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			DataGridView dgv = this.dataGridView_Browse_XicGroup;
+			DataGridViewRow row = dgv.CurrentRow;
+			if (dgv.SelectedRows.Count > 0 && (row == null || !row.Selected))
+			{
+				row = dgv.SelectedRows[0];
+			}
+			DataFile raw_file = get_raw_file();
+			if (row == null || raw_file == null)
+			{
+				return;
+			}
+			Hit hit = (Hit)row.Tag;
+			if (hit != this.plotted_hit || this.current_ms1 == null)
+			{
+				this.plotted_hit = hit;
+				this.current_ms1 = raw_file.prev_ms1(hit.scan) ?? raw_file.nearest_ms1(hit.rt);
+			}
+			plot_xic_and_ms1();
+		}
+
+		private static System.Windows.Forms.DataVisualization.Charting.Series add_line(System.Windows.Forms.DataVisualization.Charting.Chart chart, string name, Color color, System.Windows.Forms.DataVisualization.Charting.ChartDashStyle dash)
+		{
+			System.Windows.Forms.DataVisualization.Charting.Series series = chart.Series.Add(name);
+			series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
+			series.Color = color;
+			series.BorderWidth = 2;
+			series.BorderDashStyle = dash;
+			return series;
+		}
+
+		private static void add_vertical_line(System.Windows.Forms.DataVisualization.Charting.Series series, double x, double height)
+		{
+			series.Points.AddXY(x, 0.0);
+			series.Points.AddXY(x, height);
+			series.Points.AddXY(x, double.NaN);
+		}
+
+		/// <summary>
+		/// Draws the checked isotope traces in their checkbox colours over the hit's RT plus and
+		/// minus "RT extend", the chosen markers, and then the MS1 chart.
+		/// </summary>
+		private void plot_xic_and_ms1()
+		{
+			Hit hit = this.plotted_hit;
+			DataFile raw_file = get_raw_file();
+			double window = (double)this.numericUpDown_RtWindow.Value;
+			Trace[] traces = Xic.isotope_traces(raw_file, hit.mz, hit.charge, hit.rt - window, hit.rt + window);
+			CheckBox[] boxes = { this.checkBox_Browse_IsotopeMinus2, this.checkBox_Browse_IsotopeMinus1, this.checkBox_Browse_IsotopeZero, this.checkBox_Browse_IsotopeOne, this.checkBox_Browse_IsotopeTwo, this.checkBox_Browse_IsotopeThree, this.checkBox_Browse_IsotopeFour, this.checkBox_Browse_IsotopeSum };
+			Color[] colors = { Color.DarkRed, Color.Red, Color.Green, Color.Blue, Color.Orange, Color.Purple, Color.Turquoise, Color.Yellow };
+			System.Windows.Forms.DataVisualization.Charting.Chart chart = this.chart_Browse_XIC;
+			chart.Series.Clear();
+			chart.Titles.Clear();
+			chart.Titles.Add(hit.peptide + " " + hit.charge + "+  m/z " + hit.mz.ToString("0.0000"));
+			chart.ChartAreas[0].AxisX.Title = "RT (min)";
+			chart.ChartAreas[0].AxisY.Title = "Intensity";
+			double height = 0.0;
+			for (int i = 0; i < boxes.Length; i++)
+			{
+				if (!boxes[i].Checked)
+				{
+					continue;
+				}
+				System.Windows.Forms.DataVisualization.Charting.Series series = add_line(chart, boxes[i].Text, colors[i], System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid);
+				for (int j = 0; j < traces[i].rt.Length; j++)
+				{
+					series.Points.AddXY(traces[i].rt[j], traces[i].intensity[j]);
+					height = Math.Max(height, traces[i].intensity[j]);
+				}
+			}
+			Peak peak = Xic.find_peak(traces[7], hit.rt);
+			if (this.checkBox_Browse_ShowIdRts.Checked)
+			{
+				System.Windows.Forms.DataVisualization.Charting.Series series = add_line(chart, "hits", Color.White, System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dot);
+				foreach (DataGridViewRow row in this.dataGridView_Browse_XicGroup.Rows)
+				{
+					add_vertical_line(series, ((Hit)row.Tag).rt, height);
+				}
+			}
+			if (this.checkBox_Browse_ShowXicRange.Checked && peak != null)
+			{
+				System.Windows.Forms.DataVisualization.Charting.Series series = add_line(chart, "peak range", Color.Black, System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dot);
+				add_vertical_line(series, traces[7].rt[peak.start], height);
+				add_vertical_line(series, traces[7].rt[peak.end], height);
+			}
+			if (this.checkBox_Browse_ShowMs1Rt.Checked && this.current_ms1 != null)
+			{
+				add_vertical_line(add_line(chart, "MS1", Color.DeepPink, System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dot), this.current_ms1.rt, height);
+			}
+			if (this.checkBox_Browse_ShowGaussianFit.Checked && peak != null)
+			{
+				Gaussian gaussian = Xic.fit_gaussian(traces[7], peak);
+				System.Windows.Forms.DataVisualization.Charting.Series series = add_line(chart, "Gaussian fit", Color.Black, System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid);
+				for (int j = peak.start; j <= peak.end; j++)
+				{
+					series.Points.AddXY(traces[7].rt[j], gaussian.value_at(traces[7].rt[j]));
+				}
+			}
+			zoom_out(chart);
+			plot_ms1(hit, traces, peak);
+		}
+
+		/// <summary>
+		/// Shows the MS1 spectrum from isotope -2 to +5 scaled to its highest peak, the predicted
+		/// (pink) and observed (blue) isotope envelopes with their r in the title, and the
+		/// isolation window of the hit's MS2 scan.
+		/// </summary>
+		private void plot_ms1(Hit hit, Trace[] traces, Peak peak)
+		{
+			System.Windows.Forms.DataVisualization.Charting.Chart chart = this.chart_Browse_MS1;
+			chart.Series.Clear();
+			chart.Titles.Clear();
+			chart.ChartAreas[0].AxisX.Title = "m/z";
+			chart.ChartAreas[0].AxisY.Title = "Relative intensity";
+			Spectrum ms1 = this.current_ms1;
+			if (ms1 == null)
+			{
+				return;
+			}
+			this.label_Browse_MS1Scan.Text = ms1.scan.ToString();
+			this.label_Browse_MS1RT.Text = ms1.rt.ToString("0.00");
+			double low = Xic.isotope_mz(hit.mz, hit.charge, -2);
+			double high = Xic.isotope_mz(hit.mz, hit.charge, 5);
+			System.Windows.Forms.DataVisualization.Charting.Series spectrum = chart.Series.Add("MS1 " + ms1.scan);
+			spectrum.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
+			spectrum.Color = Color.Gray;
+			double highest = 0.0;
+			for (int i = 0; i < ms1.mz.Length; i++)
+			{
+				if (ms1.mz[i] >= low && ms1.mz[i] <= high)
+				{
+					spectrum.Points.AddXY(ms1.mz[i], ms1.intensity[i]);
+					highest = Math.Max(highest, ms1.intensity[i]);
+				}
+			}
+			if (highest > 0.0)
+			{
+				normalize_chart(highest, chart);
+			}
+			string title = "MS1 scan " + ms1.scan + "  RT " + ms1.rt.ToString("0.00");
+			if (this.checkBox_Browse_ShowIsotopeEnv.Checked)
+			{
+				double[] predicted = Xic.poisson_envelope(Xic.neutral_mass(hit.mz, hit.charge));
+				double[] observed = (this.checkBox_Browse_ShowCorrWithXIC.Checked && peak != null) ? Xic.observed_envelope(traces, peak) : Xic.observed_envelope(ms1, hit.mz, hit.charge);
+				System.Windows.Forms.DataVisualization.Charting.Series predicted_series = chart.Series.Add("predicted");
+				System.Windows.Forms.DataVisualization.Charting.Series observed_series = chart.Series.Add("observed");
+				predicted_series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Point;
+				observed_series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Point;
+				predicted_series.Color = Color.HotPink;
+				observed_series.Color = Color.Blue;
+				predicted_series.MarkerSize = 10;
+				observed_series.MarkerSize = 7;
+				for (int k = 0; k < predicted.Length; k++)
+				{
+					predicted_series.Points.AddXY(Xic.isotope_mz(hit.mz, hit.charge, k), predicted[k]);
+					observed_series.Points.AddXY(Xic.isotope_mz(hit.mz, hit.charge, k), observed[k]);
+				}
+				title += "  r = " + Xic.pearson(predicted, observed).ToString("0.000");
+			}
+			chart.Titles.Add(title);
+			Spectrum ms2 = get_raw_file().get_spectrum(hit.scan);
+			// The window is drawn only when it lies inside the m/z range shown.
+			if (this.checkBox_ShowIsolationWindow.Checked && ms2 != null && !double.IsNaN(ms2.isolation_target))
+			{
+				double start = ms2.isolation_target - (double.IsNaN(ms2.isolation_lower_offset) ? 0.0 : ms2.isolation_lower_offset);
+				double end = ms2.isolation_target + (double.IsNaN(ms2.isolation_upper_offset) ? 0.0 : ms2.isolation_upper_offset);
+				if (is_range_inside_another(start, end, low, high))
+				{
+					System.Windows.Forms.DataVisualization.Charting.Series series = add_line(chart, "isolation window", Color.Black, System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dot);
+					add_vertical_line(series, start, 1.0);
+					add_vertical_line(series, end, 1.0);
+				}
+			}
+			zoom_out(chart);
+		}
+
+		private void button_Browse_PrevMS1_Click(object sender, EventArgs e)
+		{
+			step_ms1(-1);
+		}
+
+		private void button_Browse_NextMS1_Click(object sender, EventArgs e)
+		{
+			step_ms1(1);
+		}
+
+		private void step_ms1(int direction)
+		{
+			if (this.plotted_hit == null || this.current_ms1 == null)
+			{
+				return;
+			}
+			Spectrum ms1 = direction < 0 ? get_raw_file().prev_ms1(this.current_ms1.scan) : get_raw_file().next_ms1(this.current_ms1.scan);
+			if (ms1 != null)
+			{
+				this.current_ms1 = ms1;
+				plot_xic_and_ms1();
+			}
+		}
+
+		/// <summary>
+		/// Picks the MS1 scan nearest the clicked RT. A release that ends a zoom drag is not a
+		/// click.
+		/// </summary>
+		private void chart_Browse_XIC_MouseClick(object sender, MouseEventArgs e)
+		{
+			if (this.plotted_hit == null || is_drag(this.mouse_start_point.X, e.X, this.mouse_start_point.Y, e.Y))
+			{
+				return;
+			}
+			double rt = this.chart_Browse_XIC.ChartAreas[0].AxisX.PixelPositionToValue(e.X);
+			Spectrum ms1 = get_raw_file().nearest_ms1(rt);
+			if (ms1 != null)
+			{
+				this.current_ms1 = ms1;
+				plot_xic_and_ms1();
+			}
+		}
+
+		/// <summary>
+		/// Ends the drag drawing. A drag wider and taller than a few pixels zooms both axes to the
+		/// rectangle; anything less is left to the click handler.
+		/// </summary>
+		private void chart_mouse_up(int x0, int x1, int y0, int y1, MouseEventArgs e, System.Windows.Forms.DataVisualization.Charting.Chart chart)
+		{
+			this.draw_rectangle = false;
+			if (is_drag(x0, x1, y0, y1))
+			{
+				System.Windows.Forms.DataVisualization.Charting.ChartArea area = chart.ChartAreas[0];
+				double x_start = area.AxisX.PixelPositionToValue(x0);
+				double x_end = area.AxisX.PixelPositionToValue(x1);
+				double y_start = area.AxisY.PixelPositionToValue(y0);
+				double y_end = area.AxisY.PixelPositionToValue(y1);
+				area.AxisX.ScaleView.Zoom(Math.Min(x_start, x_end), Math.Max(x_start, x_end));
+				area.AxisY.ScaleView.Zoom(Math.Min(y_start, y_end), Math.Max(y_start, y_end));
+			}
+			chart.Invalidate();
+		}
+
+		private static bool is_drag(int x0, int x1, int y0, int y1)
+		{
+			return Math.Abs(x1 - x0) > 4 && Math.Abs(y1 - y0) > 4;
+		}
+
+		private void numericUpDown_RtWindow_ValueChanged(object sender, EventArgs e)
+		{
+			decimal value = this.numericUpDown_RtWindow.Value;
+			if (!this.numericUpDown_RtWindow_programChanged && value != this.numericUpDown_RtWindow_prevValue)
+			{
+				this.numericUpDown_RtWindow_prevValue = value;
+				dataGridView_Browse_XicGroup_CellClick(null, null);
+			}
+			this.numericUpDown_RtWindow_userTyped = false;
+		}
+
+		private void checkBox_Browse_ShowIsotopeEnv_Click(object sender, EventArgs e)
+		{
+			check_plot_options();
+			dataGridView_Browse_XicGroup_CellClick(null, null);
+		}
+
+		private void checkBox_Browse_ShowCorrWithXIC_Click(object sender, EventArgs e)
+		{
+			check_plot_options();
+			dataGridView_Browse_XicGroup_CellClick(null, null);
+		}
+
+		private void checkBox_ShowIsolationWindow_Click(object sender, EventArgs e)
+		{
+			dataGridView_Browse_XicGroup_CellClick(null, null);
+		}
+
+		private static Dictionary<string, string[]> read_session()
+		{
+			Dictionary<string, string[]> session = new Dictionary<string, string[]>();
+			if (File.Exists(session_file))
+			{
+				foreach (string line in File.ReadAllLines(session_file))
+				{
+					string[] fields = line.Split('\t');
+					session[fields[0]] = fields.Skip(1).ToArray();
+				}
+			}
+			return session;
+		}
+
+		private static void write_session(string key, string[] values)
+		{
+			Dictionary<string, string[]> session = read_session();
+			session[key] = values;
+			Directory.CreateDirectory(Path.GetDirectoryName(session_file));
+			File.WriteAllLines(session_file, session.Select(pair => pair.Key + "\t" + string.Join("\t", pair.Value)));
+		}
+
+		/// <summary>
+		/// Records the MS and ID files once both are named, so the next start can reopen them.
+		/// </summary>
+		private void set_session_info()
+		{
+			if (this.label_Browse_RawFile.Text.Length > 0 && this.label_Browse_IdFile.Text.Length > 0)
+			{
+				write_session("raw_file", new string[] { this.label_Browse_RawFile.Text });
+				write_session("id_file", new string[] { this.label_Browse_IdFile.Text });
+			}
+		}
+
+		/// <summary>
+		/// Saves the names of the visible hit columns; an empty grid saves nothing.
+		/// </summary>
+		public void save_columns_info()
+		{
+			if (this.dataGridView_Browse_Signature.ColumnCount > 0)
+			{
+				write_session("columns", this.dataGridView_Browse_Signature.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).Select(column => column.Name).ToArray());
+			}
+		}
+
+		/// <summary>
+		/// Shows only the saved columns, when any of them is in the grid.
+		/// </summary>
+		private void apply_saved_columns()
+		{
+			string[] columns;
+			DataGridViewColumnCollection grid_columns = this.dataGridView_Browse_Signature.Columns;
+			if (read_session().TryGetValue("columns", out columns) && columns.Any(name => grid_columns.Contains(name)))
+			{
+				foreach (DataGridViewColumn column in grid_columns)
+				{
+					column.Visible = columns.Contains(column.Name);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Reopens the last MS and ID files when both still exist; true when hits were loaded.
+		/// </summary>
+		private bool recover_previous_session()
+		{
+			string[] raw_file;
+			string[] id_file;
+			Dictionary<string, string[]> session = read_session();
+			if (!session.TryGetValue("raw_file", out raw_file) || !session.TryGetValue("id_file", out id_file) || !File.Exists(raw_file[0]) || !File.Exists(id_file[0]))
+			{
+				return false;
+			}
+			this.label_Browse_RawFile.Text = raw_file[0];
+			this.label_Browse_IdFile.Text = id_file[0];
+			button_Browse_Go_Click(null, null);
+			return this.dataGridView_Browse_Signature.RowCount > 0;
+		}
+
+		/// <summary>
+		/// Data handed in before Load: shows the data file's name and fills the grid from
+		/// pDataTable.
+		/// </summary>
+		private void run_from_command_line()
+		{
+			DataFile raw_file = get_raw_file();
+			if (raw_file != null)
+			{
+				this.label_Browse_RawFile.Text = raw_file.path;
+			}
+			button_Browse_Go_Click(null, null);
 		}
 	}
 }
