@@ -17,6 +17,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using MassSpecData;
+using MyForm_Comp = XicBrowser.MyFormM;
 
 namespace XicBrowser
 {
@@ -633,6 +634,191 @@ namespace XicBrowser
 
 
         /// <summary>
+        /// The dialog only picks the file; load_id_quality_file does the work.
+        /// </summary>
+        private void button_ChooseIdQualityFile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Title = "Select an id_quality file";
+            dialog.Multiselect = false;
+            dialog.Filter = "id_quality files|*.tsv;*.txt|All files|*.*";
+            if (dialog.ShowDialog() == DialogResult.OK)
+                this.load_id_quality_file(dialog.FileName);
+        }
+
+
+        /// <summary>
+        /// Loads the id_quality file, then replicate 1's and 2's MS and ID files named by its '#'
+        /// lines (relative to its folder), with the button hidden and the progress shown. An ID
+        /// file is read into hits once so that a bad one is refused here. Anything that fails is
+        /// freed and reported, and the window stays as it was. Otherwise the form keeps the new
+        /// table and frees the old one, browser i gets replicate i as rawfile1 (the other as
+        /// rawfile2) and replicate i's ID table, the grid shows the rows and the plot options are
+        /// reset.
+        /// </summary>
+        unsafe private void load_id_quality_file(string path)
+        {
+            IdQualityTable* table = null;
+            DataFile[] raw_files = new DataFile[2];
+            MassSpecData.DataTable*[] id_tables = new MassSpecData.DataTable*[2];
+            string error = null;
+            this.button_ChooseIdQualityFile.Hide();
+            this.progressBar1.Maximum = 5;
+            this.progressBar1.Value = 0;
+            this.progressBar1.Show();
+            try
+            {
+                this.show_progress("Loading " + System.IO.Path.GetFileName(path));
+                table = (IdQualityTable*)Module1.@new(144uL);
+                Module1.load_id_quality_table(table, path);
+                foreach (string column in gads_columns)
+                {
+                    if (Module1.find_column(&table->table, column) < 0)
+                        throw new System.IO.InvalidDataException(path + " is not an id_quality file: it has no " + column + " column");
+                }
+                for (int row = 0; row < Module1.get_row_count(&table->table); row++)
+                {
+                    this.get_abundance(table, row, "Abundance1");
+                    this.get_abundance(table, row, "Abundance2");
+                }
+                string folder = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path));
+                for (int i = 0; i < 2; i++)
+                {
+                    string raw_path = get_input_path(table, folder, "rawfile" + (i + 1));
+                    string id_path = get_input_path(table, folder, "idfile" + (i + 1));
+                    this.show_progress("Loading replicate " + (i + 1) + ": " + System.IO.Path.GetFileName(raw_path));
+                    raw_files[i] = new DataFile(raw_path);
+                    this.show_progress("Loading replicate " + (i + 1) + ": " + System.IO.Path.GetFileName(id_path));
+                    id_tables[i] = (MassSpecData.DataTable*)Module1.@new(136uL);
+                    Module1.load_data_table(id_tables[i], id_path);
+                    IdColumns.read_hits(id_tables[i], raw_files[i]);
+                }
+            }
+            catch (Exception ex)
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    if (id_tables[i] != null)
+                    {
+                        Module1.destroy_data_table(id_tables[i]);
+                        Module1.delete(id_tables[i], 136uL);
+                    }
+                }
+                if (table != null)
+                {
+                    Module1.destroy_data_table((MassSpecData.DataTable*)table);
+                    Module1.delete(table, 144uL);
+                }
+                error = ex.Message;
+            }
+            this.progressBar1.Hide();
+            this.label_Progress.Text = "";
+            this.button_ChooseIdQualityFile.Show();
+            if (error != null)
+            {
+                MessageBox.Show(error);
+                return;
+            }
+
+            IdQualityTable* old_table = this.id_quality_table;
+            this.id_quality_table = table;
+            for (int i = 0; i < 2; i++)
+            {
+                MyForm browser = this.get_xic_browser(i + 1);
+                browser.comp_rep = new CompareReplicates();
+                browser.comp_rep.rawfile1 = raw_files[i];
+                browser.comp_rep.rawfile2 = raw_files[1 - i];
+                if (browser.pDataTable != null)
+                {
+                    Module1.destroy_data_table(browser.pDataTable);
+                    Module1.delete(browser.pDataTable, 136uL);
+                }
+                browser.pDataTable = id_tables[i];
+                browser.set_id_quality_table(table);
+                browser.hide_top_splitter_panel();
+                browser.go();
+            }
+            if (old_table != null)
+            {
+                Module1.destroy_data_table((MassSpecData.DataTable*)old_table);
+                Module1.delete(old_table, 144uL);
+            }
+
+            DataGridView dgv = this.dataGridView_GADS;
+            dgv.Rows.Clear();
+            dgv.Columns.Clear();
+            dgv.AllowUserToAddRows = false;
+            dgv.ReadOnly = true;
+            int column_count = Module1.get_column_count(&table->table);
+            for (int column = 0; column < column_count; column++)
+            {
+                string name = Module1.get_column_name(&table->table, column);
+                dgv.Columns.Add(name, name);
+            }
+            // Mono neither sizes rows to the 12-point font nor draws text in a row too low for it,
+            // so the rows are made from a template as high as the font needs.
+            dgv.RowTemplate.Height = dgv.DefaultCellStyle.Font.Height + 8;
+            List<DataGridViewRow> rows = new List<DataGridViewRow>();
+            for (int row = 0; row < Module1.get_row_count(&table->table); row++)
+            {
+                DataGridViewRow grid_row = (DataGridViewRow)dgv.RowTemplate.Clone();
+                grid_row.CreateCells(dgv);
+                for (int column = 0; column < column_count; column++)
+                    grid_row.Cells[column].Value = Module1.get_cell(&table->table, row, column);
+                rows.Add(grid_row);
+            }
+            dgv.Rows.AddRange(rows.ToArray());
+            dgv.ClearSelection();
+            this.gads_plotted_rows.Clear();
+            this.chart_GADS.Series.Clear();
+            this.chart_GADS.Titles.Clear();
+            this.reset_GadsPlotOptions_MenuItems();
+        }
+
+
+        /// <summary>
+        /// Columns an id_quality table must have; the grid shows them under these names.
+        /// </summary>
+        private static readonly string[] gads_columns = { "Protein", "Peptide", "Charge", "Abundance1", "Abundance2" };
+
+
+        private void show_progress(string text)
+        {
+            this.label_Progress.Text = text;
+            this.progressBar1.Value = Math.Min(this.progressBar1.Value + 1, this.progressBar1.Maximum);
+            Application.DoEvents();
+        }
+
+
+        /// <summary>
+        /// The path on the file's "#key" line, taken relative to folder unless it is absolute.
+        /// </summary>
+        unsafe private static string get_input_path(IdQualityTable* table, string folder, string key)
+        {
+            string value = Module1.get_input_line(table, key);
+            if (value == null || value.Trim().Length == 0)
+                throw new System.IO.InvalidDataException("The id_quality file has no #" + key + " line");
+            return System.IO.Path.Combine(folder, value.Trim());
+        }
+
+
+        /// <summary>
+        /// An empty or 0 abundance means the ion was not seen in that replicate and gives NaN;
+        /// text that is no number throws.
+        /// </summary>
+        unsafe private double get_abundance(IdQualityTable* table, int row, string column)
+        {
+            string text = Module1.get_cell(&table->table, row, Module1.find_column(&table->table, column)).Trim();
+            double value;
+            if (text.Length == 0)
+                return double.NaN;
+            if (!double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value))
+                throw new System.IO.InvalidDataException(string.Format("id_quality row {0}, {1}: \"{2}\" is not a number", row + 1, column, text));
+            return value == 0 ? double.NaN : value;
+        }
+
+
+        /// <summary>
         /// Zoom-out on the comparison chart is delegated to the browser in panel 1.
         /// </summary>
         private void chart_GADS_DoubleClick(object sender, EventArgs e)
@@ -842,6 +1028,164 @@ namespace XicBrowser
 
 
         /// <summary>
+        /// id_quality table row of each plotted peptide ion; the ion at X = k is row
+        /// gads_plotted_rows[k - 1].
+        /// </summary>
+        private List<int> gads_plotted_rows = new List<int>();
+
+
+        /// <summary>
+        /// Plots the protein of the first selected cell's row, one X position per peptide ion of
+        /// that protein in file order. Ratio plots Abundance2 / Abundance1 of the ions seen in
+        /// both replicates, so Unique leaves it empty; abundance plots one series per replicate
+        /// with the ions seen there. Data Shared keeps the ions seen in both, Unique those seen in
+        /// one. Y values are scaled as get_y_axis_title names them. The menu handlers call this
+        /// with null arguments to redraw.
+        /// </summary>
+        unsafe private void dataGridView_GADS_Click(object sender, EventArgs e)
+        {
+            DataGridView dgv = this.dataGridView_GADS;
+            if (this.id_quality_table == null || dgv.SelectedCells.Count == 0 || dgv.SelectedCells[0].RowIndex < 0)
+                return;
+            this.update_Scale_MenuItems();
+            MassSpecData.DataTable* table = &this.id_quality_table->table;
+            string protein = (string)dgv.Rows[dgv.SelectedCells[0].RowIndex].Cells["Protein"].Value;
+            bool ratio = this.is_plotting_ratio();
+            string title = this.get_y_axis_title();
+            int protein_column = Module1.find_column(table, "Protein");
+            int peptide_column = Module1.find_column(table, "Peptide");
+            int charge_column = Module1.find_column(table, "Charge");
+
+            this.chart_GADS.Series.Clear();
+            this.chart_GADS.Titles.Clear();
+            this.chart_GADS.Titles.Add(protein);
+            ChartArea area = this.chart_GADS.ChartAreas[0];
+            area.AxisX.Title = "Peptide ion";
+            area.AxisY.Title = title;
+            Series[] series;
+            if (ratio)
+                series = new Series[] { this.add_gads_series("Replicate 2 / 1", Color.Black) };
+            else
+                series = new Series[] { this.add_gads_series("Replicate 1", Color.Blue), this.add_gads_series("Replicate 2", Color.Red) };
+
+            this.gads_plotted_rows.Clear();
+            for (int row = 0; row < Module1.get_row_count(table); row++)
+            {
+                if (Module1.get_cell(table, row, protein_column) != protein)
+                    continue;
+                double abundance1 = this.get_abundance(this.id_quality_table, row, "Abundance1");
+                double abundance2 = this.get_abundance(this.id_quality_table, row, "Abundance2");
+                bool shared = !double.IsNaN(abundance1) && !double.IsNaN(abundance2);
+                if ((double.IsNaN(abundance1) && double.IsNaN(abundance2)) || (ratio && !shared))
+                    continue;
+                if ((this.cm_GadsPlotOptions_Data_Shared.Checked && !shared) || (this.cm_GadsPlotOptions_Data_Unique.Checked && shared))
+                    continue;
+                this.gads_plotted_rows.Add(row);
+                string peptide = Module1.get_cell(table, row, peptide_column);
+                double[] values = ratio ? new double[] { abundance2 / abundance1 } : new double[] { abundance1, abundance2 };
+                for (int s = 0; s < series.Length; s++)
+                {
+                    if (double.IsNaN(values[s]))
+                        continue;
+                    int index = series[s].Points.AddXY(this.gads_plotted_rows.Count, scale_value(values[s], title));
+                    series[s].Points[index].ToolTip = peptide + " " + Module1.get_cell(table, row, charge_column) + "+";
+                    series[s].Points[index].Label = this.cm_GadsPlotOptions_Label_On.Checked ? peptide : "";
+                }
+            }
+            area.AxisX.Minimum = 0;
+            area.AxisX.Maximum = this.gads_plotted_rows.Count + 1;
+
+            // Auto fills the panel as Load does. Fit gives each ion fit_point_width pixels and,
+            // when that is wider than the panel, leaves room for the panel's scroll bar.
+            SplitterPanel panel = this.splitContainer_Left.Panel2;
+            int fit_width = 120 + fit_point_width * this.gads_plotted_rows.Count;
+            bool scroll = this.cm_GadsPlotOptions_Size_Fit.Checked && fit_width > panel.Width;
+            panel.AutoScroll = scroll;
+            if (scroll)
+                this.chart_GADS.Size = new Size(fit_width, panel.ClientSize.Height - SystemInformation.HorizontalScrollBarHeight);
+            else
+                this.chart_GADS.Size = panel.ClientSize;
+        }
+
+
+        private const int fit_point_width = 60;
+
+
+        private Series add_gads_series(string name, Color color)
+        {
+            Series series = this.chart_GADS.Series.Add(name);
+            series.ChartArea = this.chart_GADS.ChartAreas[0].Name;
+            series.Legend = this.chart_GADS.Legends[0].Name;
+            series.ChartType = SeriesChartType.Point;
+            series.Color = color;
+            series.MarkerStyle = MarkerStyle.Circle;
+            series.MarkerSize = 10;
+            return series;
+        }
+
+
+        /// <summary>
+        /// Applies the scale that the Y axis title names; an unscaled title leaves value alone.
+        /// </summary>
+        private static double scale_value(double value, string title)
+        {
+            if (title.StartsWith("log2("))
+                return Math.Log(value, 2);
+            if (title.StartsWith("log10("))
+                return Math.Log10(value);
+            if (title.StartsWith("sqrt("))
+                return Math.Sqrt(value);
+            if (title.StartsWith("cbrt("))
+                return Math.Pow(value, 1.0 / 3.0);
+            return value;
+        }
+
+
+        /// <summary>
+        /// Acts only on a left click within 8 pixels of a point at the X position nearest the
+        /// click; a click elsewhere does nothing. Both browsers then narrow their hits to that
+        /// ion's peptide and plot the first. show_matching_rows compares one column, so the
+        /// charge does not narrow further.
+        /// </summary>
+        unsafe private void chart_GADS_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || this.id_quality_table == null || this.gads_plotted_rows.Count == 0)
+                return;
+            ChartArea area = this.chart_GADS.ChartAreas[0];
+            double x = Math.Round(area.AxisX.PixelPositionToValue(e.X));
+            if (double.IsNaN(x) || x < 1 || x > this.gads_plotted_rows.Count)
+                return;
+            bool on_point = false;
+            foreach (Series series in this.chart_GADS.Series)
+            {
+                foreach (DataPoint point in series.Points)
+                {
+                    if (point.XValue == x
+                        && Math.Abs(area.AxisX.ValueToPixelPosition(x) - e.X) <= 8
+                        && Math.Abs(area.AxisY.ValueToPixelPosition(point.YValues[0]) - e.Y) <= 8)
+                        on_point = true;
+                }
+            }
+            if (!on_point)
+                return;
+            MassSpecData.DataTable* table = &this.id_quality_table->table;
+            string peptide = Module1.get_cell(table, this.gads_plotted_rows[(int)x - 1], Module1.find_column(table, "Peptide"));
+            for (int i = 1; i <= 2; i++)
+            {
+                MyForm browser = this.get_xic_browser(i);
+                int column = browser.pDataTable == null ? -1 : IdColumns.find(browser.pDataTable, IdColumns.peptide);
+                if (column < 0)
+                    continue;
+                fixed (char* text = Module1.get_column_name(browser.pDataTable, column))
+                {
+                    NativeLayouts.fn name = new NativeLayouts.fn(text);
+                    browser.show_matching_rows(&name, peptide);
+                }
+            }
+        }
+
+
+        /// <summary>
         /// Column layout is saved through browser 1 only, so closing throws if panel 1 holds no
         /// MyForm.
         /// </summary>
@@ -940,6 +1284,49 @@ namespace XicBrowser
                 this.cm_GadsPlotOptions_Label_Off.Checked = true;
                 this.dataGridView_GADS_Click(null, null);
             }
+        }
+
+
+        /// <summary>
+        /// Puts the plotted points on the clipboard as tab-delimited text: a header, then one line
+        /// per peptide ion with its Y value in each series (empty where it has no point). Nothing
+        /// plotted copies nothing.
+        /// </summary>
+        private void cm_GadsPlotOptions_Copy_Data_Click(object sender, EventArgs e)
+        {
+            string text = this.get_plot_data();
+            if (text.Length > 0)
+                Clipboard.SetText(text);
+        }
+
+
+        unsafe private string get_plot_data()
+        {
+            if (this.id_quality_table == null || this.gads_plotted_rows.Count == 0)
+                return "";
+            MassSpecData.DataTable* table = &this.id_quality_table->table;
+            System.Text.StringBuilder text = new System.Text.StringBuilder("Protein\tPeptide\tCharge");
+            foreach (Series series in this.chart_GADS.Series)
+                text.Append("\t" + series.Name + ": " + this.chart_GADS.ChartAreas[0].AxisY.Title);
+            text.Append("\n");
+            for (int x = 1; x <= this.gads_plotted_rows.Count; x++)
+            {
+                int row = this.gads_plotted_rows[x - 1];
+                text.Append(Module1.get_cell(table, row, Module1.find_column(table, "Protein")) + "\t"
+                    + Module1.get_cell(table, row, Module1.find_column(table, "Peptide")) + "\t"
+                    + Module1.get_cell(table, row, Module1.find_column(table, "Charge")));
+                foreach (Series series in this.chart_GADS.Series)
+                {
+                    text.Append("\t");
+                    foreach (DataPoint point in series.Points)
+                    {
+                        if (point.XValue == x)
+                            text.Append(point.YValues[0].ToString("R", System.Globalization.CultureInfo.InvariantCulture));
+                    }
+                }
+                text.Append("\n");
+            }
+            return text.ToString();
         }
 
         /// <summary>
