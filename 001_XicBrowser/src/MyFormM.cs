@@ -11,6 +11,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -458,6 +459,227 @@ namespace XicBrowser {
         private void cm_XicTable_OutlierColor_PeakShape_Click(object sender, 
                 EventArgs e) {
             this.color_xic_results_table();
+        }
+
+
+
+        /****** XIC results file and MS data folder ******/
+
+        /* the first four columns are Name, m/z, z and RT; the runs follow */
+        private const int first_run_column = 4;
+
+        private void button_ChooseXicResultsFile_Click(object sender, EventArgs e) {
+            var dialog = new OpenFileDialog();
+            dialog.Title = "Select an XIC results file";
+            dialog.Multiselect = false;
+            dialog.Filter = "XIC results files|*.tsv;*.txt|All files|*.*";
+            if (dialog.ShowDialog() == DialogResult.OK) {
+                this.load_xic_results_file(dialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Fills the grid with one row per target and one column per run. A run cell shows the
+        /// abundance and keeps its flag letters in Tag for color_xic_results_table. Each browser
+        /// gets the file as its own table; on the first load its input panel and grids are hidden.
+        /// </summary>
+        private unsafe void load_xic_results_file(string path) {
+            string[] lines;
+            try {
+                lines = File.ReadAllLines(path).Where(line => line.Trim().Length > 0).ToArray();
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            string[] header = lines.Length > 0 ? lines[0].Split('\t') : new string[0];
+            if (header.Length <= first_run_column) {
+                MessageBox.Show(path + " is not an XIC results file: its header must be Name, m/z, z, RT and the runs");
+                return;
+            }
+
+            var tables = new MassSpecData.DataTable*[2];
+            try {
+                for (int i = 0; i < 2; ++i) {
+                    tables[i] = (MassSpecData.DataTable*) Module1.@new(136uL);
+                    Module1.load_data_table(tables[i], path);
+                }
+            } catch (Exception ex) {
+                for (int i = 0; i < 2 && tables[i] != null; ++i) {
+                    Module1.destroy_data_table(tables[i]);
+                    Module1.delete(tables[i], 136uL);
+                }
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            for (int i = 0; i < 2; ++i) {
+                MyForm browser = this.get_xic_browser(i + 1);
+                if (browser.pDataTable != null) {
+                    Module1.destroy_data_table(browser.pDataTable);
+                    Module1.delete(browser.pDataTable, 136uL);
+                } else {
+                    browser.hide_top_splitter_panel();
+                    browser.hide_dgvs_splitter_panel();
+                }
+                browser.pDataTable = tables[i];
+            }
+
+            DataGridView dgv = this.dataGridView_TargetedXic;
+            dgv.Rows.Clear();
+            dgv.Columns.Clear();
+            dgv.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            dgv.AllowUserToAddRows = false;
+            // Mono gives a new row its default height, too low for the grid's font to be drawn.
+            dgv.RowTemplate.Height = dgv.DefaultCellStyle.Font.Height + 8;
+            foreach (string name in header) {
+                dgv.Columns.Add(name, name);
+            }
+            for (int r = 1; r < lines.Length; ++r) {
+                string[] fields = lines[r].Split('\t');
+                var row = (DataGridViewRow) dgv.RowTemplate.Clone();
+                row.CreateCells(dgv);
+                for (int c = 0; c < header.Length && c < fields.Length; ++c) {
+                    if (c < first_run_column) {
+                        row.Cells[c].Value = fields[c];
+                    } else {
+                        // "1234.5AS" shows 1234.5 and keeps "AS"
+                        string flags = new string(fields[c].Where(char.IsLetter).ToArray());
+                        row.Cells[c].Value = fields[c].Substring(0, fields[c].Length - flags.Length);
+                        row.Cells[c].Tag = flags;
+                    }
+                }
+                dgv.Rows.Add(row);
+            }
+            this.label_XicResultsFile.Text = path;
+            this.chart_AbPlot.Series.Clear();
+            this.color_xic_results_table();
+        }
+
+        private void button_ChooseMsDataFolder_Click(object sender, EventArgs e) {
+            var dialog = new FolderBrowserDialog();
+            dialog.Description = "Select the folder that holds the MS data files";
+            if (dialog.ShowDialog() == DialogResult.OK) {
+                this.label_MsDataFolder.Text = dialog.SelectedPath;
+            }
+        }
+
+        /// <summary>
+        /// A flagged run cell takes the colour of the first enabled kind it carries, in the order
+        /// abundance (A), peak 0 or m (P), peak shape (S); other cells keep the grid's colour.
+        /// </summary>
+        private void color_xic_results_table() {
+            var kinds = new[] {
+                Tuple.Create('A', this.cm_XicTable_OutlierColor_Abundance),
+                Tuple.Create('P', this.cm_XicTable_OutlierColor_PeakZeroM),
+                Tuple.Create('S', this.cm_XicTable_OutlierColor_PeakShape) };
+            foreach (DataGridViewRow row in this.dataGridView_TargetedXic.Rows) {
+                for (int c = first_run_column; c < row.Cells.Count; ++c) {
+                    string flags = row.Cells[c].Tag as string ?? "";
+                    var kind = kinds.FirstOrDefault(k => k.Item2.Checked && flags.IndexOf(k.Item1) >= 0);
+                    row.Cells[c].Style.BackColor = kind == null ? Color.Empty : kind.Item2.BackColor;
+                }
+            }
+        }
+
+
+
+        /******** Abundance plot and browsers *********/
+
+        /// <summary>
+        /// Plots the selected cell's target: one point per run at its position from 1, with the
+        /// run's file name as tooltip. A run-column cell makes that run current; the reference
+        /// stays, and is the first run until one is chosen.
+        /// </summary>
+        private void dataGridView_TargetedXic_Click(object sender, EventArgs e) {
+            DataGridView dgv = this.dataGridView_TargetedXic;
+            if (dgv.SelectedCells.Count == 0 || dgv.ColumnCount <= first_run_column) {
+                return;
+            }
+            DataGridViewCell cell = dgv.SelectedCells[0];
+            string ref_ms_filename = this.get_reference(this.chart_AbPlot);
+            string cur_ms_filename = this.get_current(this.chart_AbPlot);
+            if (ref_ms_filename == "") {
+                ref_ms_filename = dgv.Columns[first_run_column].Name;
+            }
+            if (cell.ColumnIndex >= first_run_column && dgv.Columns[cell.ColumnIndex].Name != ref_ms_filename) {
+                cur_ms_filename = dgv.Columns[cell.ColumnIndex].Name;
+            }
+
+            this.chart_AbPlot.Series.Clear();
+            this.chart_AbPlot.Titles.Clear();
+            this.chart_AbPlot.Titles.Add(this.get_target());
+            this.chart_AbPlot.ChartAreas[0].AxisX.Title = "Run";
+            this.chart_AbPlot.ChartAreas[0].AxisY.Title = "Abundance";
+            Series series = this.chart_AbPlot.Series.Add("Abundance");
+            series.ChartType = SeriesChartType.Point;
+            series.MarkerStyle = MarkerStyle.Circle;
+            series.MarkerSize = 10;
+            series.IsVisibleInLegend = false;
+            DataGridViewRow row = dgv.Rows[cell.RowIndex];
+            for (int c = first_run_column; c < dgv.ColumnCount; ++c) {
+                double abundance;
+                if (!double.TryParse(row.Cells[c].Value as string, System.Globalization.NumberStyles.Float,
+                        System.Globalization.CultureInfo.InvariantCulture, out abundance)) {
+                    abundance = double.NaN;
+                }
+                int index = series.Points.AddXY(c - first_run_column + 1, abundance);
+                series.Points[index].ToolTip = dgv.Columns[c].Name;
+                series.Points[index].Color = Color.Black;
+            }
+
+            this.set_reference(ref_ms_filename, this.chart_AbPlot);
+            if (cur_ms_filename != "") {
+                this.set_current(cur_ms_filename, this.chart_AbPlot);
+            }
+        }
+
+        /* the Name of the selected cell's target */
+        private string get_target() {
+            DataGridViewCell cell = this.dataGridView_TargetedXic.SelectedCells[0];
+            return (string) this.dataGridView_TargetedXic.Rows[cell.RowIndex].Cells[0].Value;
+        }
+
+        /* the left browser shows the target in the reference run */
+        private void set_reference(string ms_filename, Chart chart) {
+            this.set_color(ms_filename, Color.Green, chart);
+            this.show_target(this.get_xic_browser(1), ms_filename);
+        }
+
+        /* the right browser shows the target in the current run */
+        private void set_current(string ms_filename, Chart chart) {
+            this.set_color(ms_filename, Color.Blue, chart);
+            this.show_target(this.get_xic_browser(2), ms_filename);
+        }
+
+        /// <summary>
+        /// Hands the run's DataFile, from ms_data_map or loaded from the MS data folder and cached
+        /// there, to the browser and narrows its hits to the target.
+        /// </summary>
+        private unsafe void show_target(MyForm browser, string ms_filename) {
+            DataFile ms_data;
+            if (!this.ms_data_map.TryGetValue(ms_filename, out ms_data)) {
+                if (this.label_MsDataFolder.Text.Length == 0) {
+                    MessageBox.Show("Choose the MS data folder first");
+                    return;
+                }
+                string path = System.IO.Path.Combine(this.label_MsDataFolder.Text, ms_filename);
+                if (!File.Exists(path)) {
+                    MessageBox.Show(ms_filename + " is not in " + this.label_MsDataFolder.Text);
+                    return;
+                }
+                try {
+                    ms_data = new DataFile(path);
+                } catch (Exception ex) {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+                this.ms_data_map[ms_filename] = ms_data;
+            }
+            browser.pMzmlFile = ms_data;
+            browser.go();
+            fixed (char* text = this.dataGridView_TargetedXic.Columns[0].Name) {
+                var name = new NativeLayouts.fn(text);
+                browser.show_matching_rows(&name, this.get_target());
+            }
         }
     }
 }
