@@ -221,6 +221,9 @@ public class BrowserTests
 			term.Text = "99";
 			Ui.click(form, "button_Browse_FindScan_Click");
 			Assert.Equal("No scannum matches 99", Ui.messages.Single());
+			term.Text = "";
+			Ui.click(form, "button_Browse_FindScan_Click");
+			Assert.Equal("Choose a column and enter a value to find", Ui.messages.Last());
 		});
 	}
 

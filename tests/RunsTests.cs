@@ -90,6 +90,9 @@ public class RunsTests
 			var hits = Ui.get<DataGridView>(browser(form, 2), "dataGridView_Browse_Signature");
 			Assert.Equal("PEPTIDEK", (string)hits.Rows.Cast<DataGridViewRow>().Single().Cells["Name"].Value);
 			Assert.NotEmpty(Ui.get<Chart>(browser(form, 2), "chart_Browse_XIC").Series);
+			Ui.click(browser(form, 2), "cm_DgvXicGroup_ShowPSMs_MassMatched_Click");
+			Assert.Equal("Not applicable to current data set!", Ui.messages.Single());
+			Ui.messages.Clear();
 
 			click_point(form, 3, "chart_AbPlot_MouseClick");
 			Assert.Equal(new[] { "run3.mzML" }, runs_by_colour(form, Color.Blue));

@@ -61,7 +61,8 @@ namespace XicBrowser
 		public DataFile pMzmlFile;
 
 		/// <summary>
-		/// Freed in release_resources through Module1.destroy_data_table and Module1.delete when it is non-null.
+		/// Freed in release_resources through Module1.destroy_data_table and Module1.delete when it
+		/// is non-null.
 		/// </summary>
 		public unsafe DataTable* pDataTable;
 
@@ -282,7 +283,8 @@ namespace XicBrowser
 
 		/// <summary>
 		/// The designer container is disposed first; it owns the tooltip and the three context
-		/// menus. The native table, when present, goes through Module1.destroy_data_table before Module1.delete.
+		/// menus. The native table, when present, goes through Module1.destroy_data_table before
+		/// Module1.delete.
 		/// GC.KeepAlive keeps the form reachable until the native calls return.
 		/// </summary>
 		private unsafe void release_resources()
@@ -2714,48 +2716,17 @@ namespace XicBrowser
 		}
 
 		/// <summary>
-		/// One column per table column and one row per hit that passes the min score and, when
-		/// "top hits" is checked, has rank 1. Scan cells hold ints and every other cell the table's
-		/// text, as the two find_row_index overloads read them.
+		/// Shows the hits that pass the min score and, when "top hits" is checked, have rank 1.
 		/// </summary>
 		private unsafe void fill_Signature_table(double min_score)
 		{
 			DataGridView dgv = this.dataGridView_Browse_Signature;
-			int scan_column = IdColumns.find(this.pDataTable, IdColumns.scan);
-			int column_count = Module1.get_column_count(this.pDataTable);
 			this.plotted_hit = null;
 			this.dataGridView_Browse_XicGroup.Rows.Clear();
 			this.dataGridView_Browse_XicGroup.Columns.Clear();
-			dgv.Rows.Clear();
 			dgv.Columns.Clear();
-			dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgv.ReadOnly = true;
-			dgv.AllowUserToAddRows = false;
-			// Mono gives a new row its default height, too low for the grid's font to be drawn.
-			dgv.RowTemplate.Height = (dgv.RowsDefaultCellStyle.Font ?? dgv.DefaultCellStyle.Font).Height + 8;
-			for (int column = 0; column < column_count; column++)
-			{
-				string name = Module1.get_column_name(this.pDataTable, column);
-				dgv.Columns.Add(name, name);
-				dgv.Columns[column].ValueType = column == scan_column ? typeof(int) : typeof(string);
-			}
-			List<DataGridViewRow> rows = new List<DataGridViewRow>();
-			foreach (Hit hit in this.hits)
-			{
-				if (hit.score < min_score || (this.checkBox_ShowTopHits.Checked && hit.rank != 1))
-				{
-					continue;
-				}
-				DataGridViewRow row = (DataGridViewRow)dgv.RowTemplate.Clone();
-				row.CreateCells(dgv);
-				for (int column = 0; column < column_count; column++)
-				{
-					row.Cells[column].Value = column == scan_column ? (object)hit.scan : Module1.get_cell(this.pDataTable, hit.row, column);
-				}
-				row.Tag = hit;
-				rows.Add(row);
-			}
-			dgv.Rows.AddRange(rows.ToArray());
+			// A hit without a score passes the min score.
+			fill_hit_grid(dgv, this.hits.Where(hit => !(hit.score < min_score) && (!this.checkBox_ShowTopHits.Checked || hit.rank == 1)));
 			dgv.ClearSelection();
 			copy_Signature_row_handles();
 			this.cm_DgvSignature_ShowAllData.Enabled = false;
@@ -2771,6 +2742,45 @@ namespace XicBrowser
 			apply_saved_columns();
 			set_session_info();
 			this.splitContainer_DgvsCharts.Visible = true;
+		}
+
+		/// <summary>
+		/// One row per hit, its Hit in Tag. An empty grid first gets one column per table column.
+		/// Scan cells hold ints and every other cell the table's text, as the two find_row_index
+		/// overloads read them.
+		/// </summary>
+		private unsafe void fill_hit_grid(DataGridView dgv, IEnumerable<Hit> hits)
+		{
+			int scan_column = IdColumns.find(this.pDataTable, IdColumns.scan);
+			int column_count = Module1.get_column_count(this.pDataTable);
+			dgv.Rows.Clear();
+			if (dgv.ColumnCount == 0)
+			{
+				dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+				dgv.ReadOnly = true;
+				dgv.AllowUserToAddRows = false;
+				// Mono gives a new row its default height, too low for the grid's font to be drawn.
+				dgv.RowTemplate.Height = (dgv.RowsDefaultCellStyle.Font ?? dgv.DefaultCellStyle.Font).Height + 8;
+				for (int column = 0; column < column_count; column++)
+				{
+					string name = Module1.get_column_name(this.pDataTable, column);
+					dgv.Columns.Add(name, name);
+					dgv.Columns[column].ValueType = column == scan_column ? typeof(int) : typeof(string);
+				}
+			}
+			List<DataGridViewRow> rows = new List<DataGridViewRow>();
+			foreach (Hit hit in hits)
+			{
+				DataGridViewRow row = (DataGridViewRow)dgv.RowTemplate.Clone();
+				row.CreateCells(dgv);
+				for (int column = 0; column < column_count; column++)
+				{
+					row.Cells[column].Value = column == scan_column ? (object)hit.scan : Module1.get_cell(this.pDataTable, hit.row, column);
+				}
+				row.Tag = hit;
+				rows.Add(row);
+			}
+			dgv.Rows.AddRange(rows.ToArray());
 		}
 
 		/// <summary>
@@ -2846,9 +2856,9 @@ namespace XicBrowser
 			dgv.Rows.Clear();
 			dgv.Rows.AddRange(rows.ToArray());
 			this.cm_DgvSignature_ShowAllData.Enabled = true;
-			dgv.SelectAll();
 			if (rows.Count > 0)
 			{
+				// Setting the current cell selects its row alone, so all rows are selected after.
 				dgv.CurrentCell = dgv.Rows[0].Cells[column_index];
 				dgv.SelectAll();
 				dataGridView_Browse_Signature_CellClick(null, null);
@@ -2919,35 +2929,8 @@ namespace XicBrowser
 				group.Insert(0, current);
 			}
 			DataGridView dgv = this.dataGridView_Browse_XicGroup;
-			int scan_column = IdColumns.find(this.pDataTable, IdColumns.scan);
-			int column_count = Module1.get_column_count(this.pDataTable);
-			dgv.Rows.Clear();
-			if (dgv.ColumnCount != column_count)
-			{
-				dgv.Columns.Clear();
-				dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-				dgv.ReadOnly = true;
-				dgv.AllowUserToAddRows = false;
-				dgv.RowTemplate.Height = (dgv.RowsDefaultCellStyle.Font ?? dgv.DefaultCellStyle.Font).Height + 8;
-				for (int column = 0; column < column_count; column++)
-				{
-					string name = Module1.get_column_name(this.pDataTable, column);
-					dgv.Columns.Add(name, name);
-					dgv.Columns[column].ValueType = column == scan_column ? typeof(int) : typeof(string);
-				}
-				set_XicGroup_column_visibility();
-			}
-			foreach (Hit hit in group)
-			{
-				DataGridViewRow row = (DataGridViewRow)dgv.RowTemplate.Clone();
-				row.CreateCells(dgv);
-				for (int column = 0; column < column_count; column++)
-				{
-					row.Cells[column].Value = column == scan_column ? (object)hit.scan : Module1.get_cell(this.pDataTable, hit.row, column);
-				}
-				row.Tag = hit;
-				dgv.Rows.Add(row);
-			}
+			fill_hit_grid(dgv, group);
+			set_XicGroup_column_visibility();
 			dgv.ClearSelection();
 			dgv.Rows[0].Selected = true;
 			dgv.CurrentCell = dgv.Rows[0].Cells[dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];

@@ -383,13 +383,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			int maxIntervals = Math.Max(1, Math.Min(8, (int)(lengthPx / minSpacing)));
 			double step = FirstStep(hi - lo, maxIntervals);
 			AxisScale scale = null;
-			for (int guard = 0; guard < 40; guard++, step = NextStep(step))
+			for (int guard = 0; guard < 40; guard++, step = AdjacentStep(step, 1))
 			{
 				bool last = guard == 39;
 				// Free ends go out to a multiple of the step, or of a finer step when that would
 				// make the range a third larger, so a short axis does not lose half its length.
 				double a = lo, b = hi;
-				for (double unit = step, tries = 0; tries < 8 && (roundLo || roundHi); tries++, unit = PreviousStep(unit))
+				for (double unit = step, tries = 0; tries < 8 && (roundLo || roundHi); tries++, unit = AdjacentStep(unit, -1))
 				{
 					a = roundLo ? Math.Floor(lo / unit + 1e-9) * unit : lo;
 					b = roundHi ? Math.Ceiling(hi / unit - 1e-9) * unit : hi;
@@ -431,30 +431,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			return 10 * magnitude;
 		}
 
-		static double NextStep(double step)
-		{
-			double magnitude = Math.Pow(10, Math.Floor(Math.Log10(step) + 1e-9));
-			double m = step / magnitude;
-			if (m < 1.5)
-				return 2 * magnitude;
-			if (m < 2.25)
-				return 2.5 * magnitude;
-			if (m < 3.5)
-				return 5 * magnitude;
-			return 10 * magnitude;
-		}
+		/// <summary>Multipliers of the round steps in a decade (1, 2, 2.5, 5), with the next one below and above.</summary>
+		static readonly double[] StepLadder = { 0.5, 1, 2, 2.5, 5, 10 };
 
-		static double PreviousStep(double step)
+		/// <summary>The round step just above (direction 1) or just below (direction -1) a round step.</summary>
+		static double AdjacentStep(double step, int direction)
 		{
 			double magnitude = Math.Pow(10, Math.Floor(Math.Log10(step) + 1e-9));
 			double m = step / magnitude;
-			if (m < 1.5)
-				return 0.5 * magnitude;
-			if (m < 2.25)
-				return magnitude;
-			if (m < 3.5)
-				return 2 * magnitude;
-			return 2.5 * magnitude;
+			int rung = m < 1.5 ? 1 : m < 2.25 ? 2 : m < 3.5 ? 3 : 4;
+			return StepLadder[rung + direction] * magnitude;
 		}
 
 		static string FormatTick(double value, double step, string format)

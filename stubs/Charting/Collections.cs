@@ -1,135 +1,114 @@
 /*
- * Stand-in for the framework's chart control, written for this project: the chart's collections of
- * chart areas, legends, series and titles. Adding an element links it to the chart so that its
- * changes repaint the chart; removing it unlinks it. Looking up a missing name throws
- * ArgumentException.
+ * Stand-in for the framework's chart control, written for this project: the base collection whose
+ * elements are linked to its owner, and the chart's collections of chart areas, legends, series and
+ * titles. Adding an element links it to the owner so that its changes repaint the chart; removing
+ * it unlinks it. Looking up a missing name throws ArgumentException.
  */
 using System;
 using System.Collections.ObjectModel;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-	public class ChartAreaCollection : Collection<ChartArea>
+	/// <summary>
+	/// Elements of a chart or of a series. An element in the collection is linked to the owner, and
+	/// adding, replacing, removing or clearing elements tells the owner that something drawn changed.
+	/// </summary>
+	public abstract class ChartElementCollection<T> : Collection<T> where T : class
 	{
-		readonly Chart chart;
+		readonly Action<T, bool> link;
+		readonly Action changed;
 
-		internal ChartAreaCollection(Chart chart)
+		/// <param name="link">Makes the owner the element's owner (true) or clears its owner (false).</param>
+		/// <param name="changed">Tells the owner that something drawn changed.</param>
+		internal ChartElementCollection(Action<T, bool> link, Action changed)
 		{
-			this.chart = chart;
+			this.link = link;
+			this.changed = changed;
+		}
+
+		protected override void InsertItem(int index, T item)
+		{
+			if (item == null)
+				throw new ArgumentNullException(nameof(item));
+			link(item, true);
+			base.InsertItem(index, item);
+			changed();
+		}
+
+		protected override void SetItem(int index, T item)
+		{
+			if (item == null)
+				throw new ArgumentNullException(nameof(item));
+			link(this[index], false);
+			link(item, true);
+			base.SetItem(index, item);
+			changed();
+		}
+
+		protected override void RemoveItem(int index)
+		{
+			link(this[index], false);
+			base.RemoveItem(index);
+			changed();
+		}
+
+		protected override void ClearItems()
+		{
+			foreach (T item in this)
+				link(item, false);
+			base.ClearItems();
+			changed();
+		}
+	}
+
+	/// <summary>Elements of a chart that have a name to look them up by.</summary>
+	public abstract class ChartNamedElementCollection<T> : ChartElementCollection<T> where T : class
+	{
+		readonly Func<T, string> nameOf;
+
+		internal ChartNamedElementCollection(Action<T, bool> link, Action changed, Func<T, string> nameOf) : base(link, changed)
+		{
+			this.nameOf = nameOf;
+		}
+
+		/// <summary>The first element with this name, or null.</summary>
+		internal T FindByName(string name)
+		{
+			foreach (T item in this)
+				if (nameOf(item) == name)
+					return item;
+			return null;
+		}
+	}
+
+	public class ChartAreaCollection : ChartNamedElementCollection<ChartArea>
+	{
+		internal ChartAreaCollection(Chart chart) : base((area, linked) => area.Owner = linked ? chart : null, chart.Changed, area => area.Name)
+		{
 		}
 
 		public ChartArea this[string name]
 		{
 			get { return FindByName(name) ?? throw new ArgumentException("No chart area named '" + name + "'.", nameof(name)); }
 		}
-
-		internal ChartArea FindByName(string name)
-		{
-			foreach (ChartArea area in this)
-				if (area.Name == name)
-					return area;
-			return null;
-		}
-
-		protected override void InsertItem(int index, ChartArea item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			item.Owner = chart;
-			base.InsertItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void SetItem(int index, ChartArea item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			this[index].Owner = null;
-			item.Owner = chart;
-			base.SetItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void RemoveItem(int index)
-		{
-			this[index].Owner = null;
-			base.RemoveItem(index);
-			chart.Changed();
-		}
-
-		protected override void ClearItems()
-		{
-			foreach (ChartArea area in this)
-				area.Owner = null;
-			base.ClearItems();
-			chart.Changed();
-		}
 	}
 
-	public class LegendCollection : Collection<Legend>
+	public class LegendCollection : ChartNamedElementCollection<Legend>
 	{
-		readonly Chart chart;
-
-		internal LegendCollection(Chart chart)
+		internal LegendCollection(Chart chart) : base((legend, linked) => legend.Owner = linked ? chart : null, chart.Changed, legend => legend.Name)
 		{
-			this.chart = chart;
 		}
 
 		public Legend this[string name]
 		{
 			get { return FindByName(name) ?? throw new ArgumentException("No legend named '" + name + "'.", nameof(name)); }
 		}
-
-		internal Legend FindByName(string name)
-		{
-			foreach (Legend legend in this)
-				if (legend.Name == name)
-					return legend;
-			return null;
-		}
-
-		protected override void InsertItem(int index, Legend item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			item.Owner = chart;
-			base.InsertItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void SetItem(int index, Legend item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			this[index].Owner = null;
-			item.Owner = chart;
-			base.SetItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void RemoveItem(int index)
-		{
-			this[index].Owner = null;
-			base.RemoveItem(index);
-			chart.Changed();
-		}
-
-		protected override void ClearItems()
-		{
-			foreach (Legend legend in this)
-				legend.Owner = null;
-			base.ClearItems();
-			chart.Changed();
-		}
 	}
 
-	public class SeriesCollection : Collection<Series>
+	public class SeriesCollection : ChartNamedElementCollection<Series>
 	{
-		readonly Chart chart;
-
-		internal SeriesCollection(Chart chart)
+		internal SeriesCollection(Chart chart) : base((series, linked) => series.Owner = linked ? chart : null, chart.Changed, series => series.Name)
 		{
-			this.chart = chart;
 		}
 
 		public Series this[string name]
@@ -144,57 +123,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			Add(series);
 			return series;
 		}
-
-		internal Series FindByName(string name)
-		{
-			foreach (Series series in this)
-				if (series.Name == name)
-					return series;
-			return null;
-		}
-
-		protected override void InsertItem(int index, Series item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			item.Owner = chart;
-			base.InsertItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void SetItem(int index, Series item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			this[index].Owner = null;
-			item.Owner = chart;
-			base.SetItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void RemoveItem(int index)
-		{
-			this[index].Owner = null;
-			base.RemoveItem(index);
-			chart.Changed();
-		}
-
-		protected override void ClearItems()
-		{
-			foreach (Series series in this)
-				series.Owner = null;
-			base.ClearItems();
-			chart.Changed();
-		}
 	}
 
-	public class TitleCollection : Collection<Title>
+	public class TitleCollection : ChartElementCollection<Title>
 	{
-		readonly Chart chart;
-
-		internal TitleCollection(Chart chart)
+		internal TitleCollection(Chart chart) : base((title, linked) => title.Owner = linked ? chart : null, chart.Changed)
 		{
-			this.chart = chart;
 		}
 
 		/// <summary>Creates a title showing this text, appends it and returns it.</summary>
@@ -203,40 +137,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			Title title = new Title(text);
 			Add(title);
 			return title;
-		}
-
-		protected override void InsertItem(int index, Title item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			item.Owner = chart;
-			base.InsertItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void SetItem(int index, Title item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			this[index].Owner = null;
-			item.Owner = chart;
-			base.SetItem(index, item);
-			chart.Changed();
-		}
-
-		protected override void RemoveItem(int index)
-		{
-			this[index].Owner = null;
-			base.RemoveItem(index);
-			chart.Changed();
-		}
-
-		protected override void ClearItems()
-		{
-			foreach (Title title in this)
-				title.Owner = null;
-			base.ClearItems();
-			chart.Changed();
 		}
 	}
 }

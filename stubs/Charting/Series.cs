@@ -5,7 +5,6 @@
  * cannot be seen; the next repaint or Invalidate picks it up.
  */
 using System;
-using System.Collections.ObjectModel;
 using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
@@ -184,13 +183,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
 	}
 
 	/// <summary>The points of one series, in drawing order.</summary>
-	public class DataPointCollection : Collection<DataPoint>
+	public class DataPointCollection : ChartElementCollection<DataPoint>
 	{
-		readonly Series series;
-
-		internal DataPointCollection(Series series)
+		internal DataPointCollection(Series series) : base((point, linked) => point.Owner = linked ? series : null, series.Changed)
 		{
-			this.series = series;
 		}
 
 		/// <summary>Appends a point and returns its index.</summary>
@@ -198,40 +194,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		{
 			Add(new DataPoint(xValue, yValue));
 			return Count - 1;
-		}
-
-		protected override void InsertItem(int index, DataPoint item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			item.Owner = series;
-			base.InsertItem(index, item);
-			series.Changed();
-		}
-
-		protected override void SetItem(int index, DataPoint item)
-		{
-			if (item == null)
-				throw new ArgumentNullException(nameof(item));
-			this[index].Owner = null;
-			item.Owner = series;
-			base.SetItem(index, item);
-			series.Changed();
-		}
-
-		protected override void RemoveItem(int index)
-		{
-			this[index].Owner = null;
-			base.RemoveItem(index);
-			series.Changed();
-		}
-
-		protected override void ClearItems()
-		{
-			foreach (DataPoint point in this)
-				point.Owner = null;
-			base.ClearItems();
-			series.Changed();
 		}
 	}
 }
