@@ -2874,16 +2874,19 @@ namespace XicBrowser
 		/// </summary>
 		private void dataGridView_Browse_Signature_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (get_signature_hit() == null)
+			if (get_current_hit(this.dataGridView_Browse_Signature) == null)
 			{
 				return;
 			}
 			update_XicGroup_table();
 		}
 
-		private Hit get_signature_hit()
+		/// <summary>
+		/// The hit of the current row when it is selected, else of the first selected row; null
+		/// when there is none.
+		/// </summary>
+		private static Hit get_current_hit(DataGridView dgv)
 		{
-			DataGridView dgv = this.dataGridView_Browse_Signature;
 			DataGridViewRow row = dgv.CurrentRow;
 			if (dgv.SelectedRows.Count > 0 && (row == null || !row.Selected))
 			{
@@ -2898,7 +2901,7 @@ namespace XicBrowser
 		/// </summary>
 		private unsafe void update_XicGroup_table()
 		{
-			Hit current = get_signature_hit();
+			Hit current = get_current_hit(this.dataGridView_Browse_Signature);
 			if (current == null || this.pDataTable == null)
 			{
 				return;
@@ -2974,18 +2977,12 @@ namespace XicBrowser
 		/// </summary>
 		private void dataGridView_Browse_XicGroup_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			DataGridView dgv = this.dataGridView_Browse_XicGroup;
-			DataGridViewRow row = dgv.CurrentRow;
-			if (dgv.SelectedRows.Count > 0 && (row == null || !row.Selected))
-			{
-				row = dgv.SelectedRows[0];
-			}
+			Hit hit = get_current_hit(this.dataGridView_Browse_XicGroup);
 			DataFile raw_file = get_raw_file();
-			if (row == null || raw_file == null)
+			if (hit == null || raw_file == null)
 			{
 				return;
 			}
-			Hit hit = (Hit)row.Tag;
 			if (hit != this.plotted_hit || this.current_ms1 == null)
 			{
 				this.plotted_hit = hit;
