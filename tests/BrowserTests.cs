@@ -135,6 +135,30 @@ public class BrowserTests
 	}
 
 	[Fact]
+	public void up_and_down_step_through_the_hits_and_traces_and_replot()
+	{
+		Ui.run(() =>
+		{
+			MyForm form = open();
+			click_hit(form, 24);
+			Ui.key(hits(form), Keys.Down);
+			Assert.Equal(30, hits(form).SelectedRows.Cast<DataGridViewRow>().Single().Cells["scannum"].Value);
+			Assert.Equal(new[] { 30, 32 }, traces(form).Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["scannum"].Value));
+			Ui.key(hits(form), Keys.Down);
+			Ui.key(hits(form), Keys.Down);
+			Assert.Equal(32, hits(form).SelectedRows.Cast<DataGridViewRow>().Single().Cells["scannum"].Value);
+			Label scan = Ui.get<Label>(form, "label_Browse_MS1Scan");
+			Assert.Equal("29", scan.Text);
+			Ui.key(traces(form), Keys.Down);
+			Assert.Equal("31", scan.Text);
+			Ui.key(traces(form), Keys.Up);
+			Ui.key(traces(form), Keys.Up);
+			Assert.Equal("29", scan.Text);
+			Assert.Equal(30, traces(form).SelectedRows.Cast<DataGridViewRow>().Single().Cells["scannum"].Value);
+		});
+	}
+
+	[Fact]
 	public void the_xic_options_redraw_and_smoothing_takes_only_1_5_7_9()
 	{
 		Ui.run(() =>

@@ -108,6 +108,33 @@ public class RunsTests
 	}
 
 	[Fact]
+	public void the_arrow_keys_move_the_cell_replot_and_scroll()
+	{
+		Ui.run(() =>
+		{
+			MyFormM form = open(dir);
+			string many = Path.Combine(WindowData.folder(), "many.tsv");
+			File.WriteAllLines(many, new[] { "Name\tm/z\tz\tRT\trun1.mzML\trun2.mzML\trun3.mzML" }
+				.Concat(Enumerable.Range(1, 40).Select(i => "PEPTIDEK\t500.25\t2\t10.0\t" + i + "\t" + 2 * i + "\t" + 3 * i)));
+			Ui.call(form, "load_xic_results_file", many);
+			click_cell(form, 0, 5);
+			Ui.key(grid(form), Keys.Right);
+			Assert.Equal(new[] { "run3.mzML" }, runs_by_colour(form, Color.Blue));
+			Assert.EndsWith("run3.mzML", browser(form, 2).pMzmlFile.path);
+			Ui.key(grid(form), Keys.Right);
+			Ui.key(grid(form), Keys.Left);
+			Ui.key(grid(form), Keys.Up);
+			Assert.Equal(new[] { "run2.mzML" }, runs_by_colour(form, Color.Blue));
+			int shown = grid(form).DisplayedRowCount(false);
+			for (int i = 0; i < shown; i++)
+				Ui.key(grid(form), Keys.Down);
+			Assert.Equal(1, grid(form).FirstDisplayedScrollingRowIndex);
+			Assert.Equal(new[] { shown + 1.0, 2 * (shown + 1), 3 * (shown + 1) }, Ui.get<Chart>(form, "chart_AbPlot").Series[0].Points.Select(p => p.YValues[0]));
+			Assert.Equal(shown, grid(form).SelectedCells.Cast<DataGridViewCell>().Single().RowIndex);
+		});
+	}
+
+	[Fact]
 	public void a_missing_folder_run_or_bad_results_file_gives_a_message()
 	{
 		Ui.run(() =>

@@ -76,6 +76,11 @@ public static class Ui
 
 	public static void click(object form, string handler) => call(form, handler, null, EventArgs.Empty);
 
+	/// <summary>
+	/// A key pressed on the grid: its KeyDown handlers, then the grid's own key processing.
+	/// </summary>
+	public static void key(DataGridView dgv, Keys key) => call(dgv, "OnKeyDown", new KeyEventArgs(key));
+
 	public static void pump()
 	{
 		for (int i = 0; i < 10; i++)

@@ -2350,10 +2350,12 @@ namespace XicBrowser
 					}
 					if (num != index)
 					{
+						// Only the new row stays selected, so the click handler below plots it.
+						dgv.ClearSelection();
 						dgv.Rows[num].Selected = true;
 						// rowIndex is the first visible row, and num2 is the last one shown
 						// completely.
-						int rowIndex = dgv.FirstDisplayedCell.RowIndex;
+						int rowIndex = dgv.FirstDisplayedScrollingRowIndex;
 						int num2 = dgv.DisplayedRowCount(false) + rowIndex - 1;
 						// Moving above the view scrolls so the new row is on top. Moving below it
 						// shifts the view by the overshoot: with rows 10 to 14 visible, moving to

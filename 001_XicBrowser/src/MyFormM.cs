@@ -378,11 +378,13 @@ namespace XicBrowser {
 
                 // vertical scroll as necessary
                 if (row != cell.RowIndex) {
+                    // Only the new cell stays selected, so the click handler below plots it.
+                    dgv.ClearSelection();
                     dgv.Rows[row].Cells[col].Selected = true;
                     // i is the first visible row and j the last fully shown row. For example, with
                     // i=10 and 20 rows shown, j=29, and moving down to row 30 sets the first row
                     // to 10-29+30=11, scrolling by one.
-                    int i = dgv.FirstDisplayedCell.RowIndex;
+                    int i = dgv.FirstDisplayedScrollingRowIndex;
                     int j = dgv.DisplayedRowCount(false) + i - 1;
                     if (row < i) {
                         try {
@@ -405,9 +407,10 @@ namespace XicBrowser {
 
                 // horizontal scroll as necessary
                 if (col != cell.ColumnIndex) {
+                    dgv.ClearSelection();
                     dgv.Rows[row].Cells[col].Selected = true;
                     // Same window arithmetic as for rows, applied to the visible columns.
-                    int i = dgv.FirstDisplayedCell.ColumnIndex;
+                    int i = dgv.FirstDisplayedScrollingColumnIndex;
                     int j = dgv.DisplayedColumnCount(false) + i - 1;
                     if (col < i) {
                         try {
