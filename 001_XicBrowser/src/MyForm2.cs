@@ -961,6 +961,10 @@ namespace XicBrowser
         private void update_Scale_MenuItems()
         {
             cm_GadsPlotOptions_Scale.DropDownItems.Clear();
+            // Mono's Add leaves an item in the drop-down it came from, which then keeps it as its
+            // parent, so the leaf items are first taken out of the designer's submenus.
+            cm_GadsPlotOptions_Scale_Abundance.DropDownItems.Clear();
+            cm_GadsPlotOptions_Scale_Ratio.DropDownItems.Clear();
             if (this.is_plotting_ratio())
             {
                 cm_GadsPlotOptions_Scale.DropDownItems.Add(cm_GadsPlotOptions_Scale_log2Ratio);
