@@ -122,31 +122,9 @@ public class ReplicatesTests
 		});
 	}
 
-	/// <summary>
-	/// Opens the plot's context menu and its Scale drop-down, and gives that drop-down.
-	/// </summary>
-	static ToolStripDropDown open_scale(MyForm2 form)
-	{
-		var scale = Ui.get<ToolStripMenuItem>(form, "cm_GadsPlotOptions_Scale");
-		chart(form).ContextMenuStrip.Show(chart(form), new System.Drawing.Point(50, 50));
-		scale.ShowDropDown();
-		Ui.pump();
-		return scale.DropDown;
-	}
+	static ToolStripDropDown open_scale(MyForm2 form) => Ui.open_menu(chart(form), Ui.get<ToolStripMenuItem>(form, "cm_GadsPlotOptions_Scale"));
 
 	static string[] scales(MyForm2 form) => open_scale(form).Items.Cast<ToolStripItem>().Where(i => i.Visible).Select(i => i.Text).ToArray();
-
-	/// <summary>
-	/// Moves the mouse onto that scale in the open drop-down and clicks it.
-	/// </summary>
-	static void choose_scale(MyForm2 form, string text)
-	{
-		ToolStripDropDown drop_down = open_scale(form);
-		System.Drawing.Rectangle bounds = drop_down.Items.Cast<ToolStripItem>().Single(i => i.Text == text).Bounds;
-		foreach (string handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
-			Ui.call(drop_down, handler, new MouseEventArgs(handler == "OnMouseMove" ? MouseButtons.None : MouseButtons.Left, 1, bounds.X + 5, bounds.Y + bounds.Height / 2, 0));
-		Ui.pump();
-	}
 
 	[Fact]
 	public void the_scale_menu_lists_the_scales_of_the_plot_and_a_choice_redraws()
@@ -156,13 +134,13 @@ public class ReplicatesTests
 			MyForm2 form = open();
 			click_cell(form, "Protein");
 			Assert.Equal(new[] { "log2", "log10" }, scales(form));
-			choose_scale(form, "log10");
+			Ui.choose(open_scale(form), "log10");
 			Assert.Equal("log10(Ab. ratio) | Replicate 2 / 1: 1=0.301", plot(form));
 			Ui.click(form, "cm_GadsPlotOptions_Plot_Abundance_Click");
 			Assert.Equal(new[] { "log10", "log2", "sqrt", "cbrt" }, scales(form));
-			choose_scale(form, "sqrt");
+			Ui.choose(open_scale(form), "sqrt");
 			Assert.Equal("sqrt(Ab.) | Replicate 1: 1=31.6228 2=20 | Replicate 2: 1=44.7214 3=28.2843", plot(form));
-			choose_scale(form, "sqrt");
+			Ui.choose(open_scale(form), "sqrt");
 			Assert.Equal("Abundance | Replicate 1: 1=1000 2=400 | Replicate 2: 1=2000 3=800", plot(form));
 		});
 	}

@@ -64,12 +64,18 @@ public class RunsTests
 			Assert.Equal(2, grid(form).RowCount);
 			Assert.Equal(DataGridViewSelectionMode.CellSelect, grid(form).SelectionMode);
 			Assert.Equal("3000", grid(form).Rows[0].Cells[6].Value);
-			Color[] colours() => new[] { grid(form).Rows[0].Cells[4], grid(form).Rows[0].Cells[5], grid(form).Rows[0].Cells[6], grid(form).Rows[1].Cells[5] }.Select(c => c.Style.BackColor).ToArray();
-			Assert.Equal(new[] { Color.Red, Color.Empty, Color.Yellow, Color.Orange }, colours());
-			var item = Ui.get<ToolStripMenuItem>(form, "cm_XicTable_OutlierColor_PeakZeroM");
-			item.Checked = false;
-			Ui.click(form, "cm_XicTable_OutlierColor_PeakZeroM_Click");
-			Assert.Equal(new[] { Color.Red, Color.Empty, Color.Orange, Color.Orange }, colours());
+			// The colours on the screen, at a corner of each cell, with every column in view.
+			foreach (DataGridViewColumn column in grid(form).Columns)
+				column.Width = 40;
+			Color[] colours() => new[] { (0, 4), (0, 5), (0, 6), (1, 5) }.Select(c => Ui.shown(grid(form), grid(form).GetCellDisplayRectangle(c.Item2, c.Item1, false))).ToArray();
+			Color white = grid(form).DefaultCellStyle.BackColor;
+			Assert.Equal(new[] { Color.Red, white, Color.Yellow, Color.Orange }.Select(c => c.ToArgb()), colours().Select(c => c.ToArgb()));
+			var outlier_color = Ui.get<ToolStripMenuItem>(form, "cm_XicTable_OutlierColor");
+			Ui.choose(Ui.open_menu(grid(form), outlier_color), "Peak 0 or m");
+			Assert.False(Ui.get<ToolStripMenuItem>(form, "cm_XicTable_OutlierColor_PeakZeroM").Checked);
+			Assert.Equal(new[] { Color.Red, white, Color.Orange, Color.Orange }.Select(c => c.ToArgb()), colours().Select(c => c.ToArgb()));
+			Ui.choose(Ui.open_menu(grid(form), outlier_color), "Peak 0 or m");
+			Assert.Equal(new[] { Color.Red, white, Color.Yellow, Color.Orange }.Select(c => c.ToArgb()), colours().Select(c => c.ToArgb()));
 		});
 	}
 

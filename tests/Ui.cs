@@ -81,6 +81,43 @@ public static class Ui
 	/// </summary>
 	public static void key(DataGridView dgv, Keys key) => call(dgv, "OnKeyDown", new KeyEventArgs(key));
 
+	/// <summary>
+	/// Opens the control's context menu and the drop-down of that item, and gives the drop-down.
+	/// </summary>
+	public static ToolStripDropDown open_menu(Control control, ToolStripMenuItem item)
+	{
+		control.ContextMenuStrip.Show(control, new System.Drawing.Point(50, 50));
+		item.ShowDropDown();
+		pump();
+		return item.DropDown;
+	}
+
+	/// <summary>
+	/// Moves the mouse onto the item of that text in an open drop-down and clicks it.
+	/// </summary>
+	public static void choose(ToolStripDropDown drop_down, string text)
+	{
+		System.Drawing.Rectangle bounds = drop_down.Items.Cast<ToolStripItem>().Single(i => i.Text == text).Bounds;
+		foreach (string handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+			call(drop_down, handler, new MouseEventArgs(handler == "OnMouseMove" ? MouseButtons.None : MouseButtons.Left, 1, bounds.X + 5, bounds.Y + bounds.Height / 2, 0));
+		pump();
+	}
+
+	/// <summary>
+	/// The colour on the screen just inside the lower right corner of that area of the control.
+	/// </summary>
+	public static System.Drawing.Color shown(Control control, System.Drawing.Rectangle area)
+	{
+		pump();
+		System.Drawing.Rectangle screen = control.RectangleToScreen(area);
+		using (var bitmap = new System.Drawing.Bitmap(1, 1))
+		{
+			using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+				graphics.CopyFromScreen(screen.Right - 4, screen.Bottom - 4, 0, 0, new System.Drawing.Size(1, 1));
+			return bitmap.GetPixel(0, 0);
+		}
+	}
+
 	public static void pump()
 	{
 		for (int i = 0; i < 10; i++)

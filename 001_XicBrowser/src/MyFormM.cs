@@ -581,6 +581,8 @@ namespace XicBrowser {
                     row.Cells[c].Style.BackColor = kind == null ? Color.Empty : kind.Item2.BackColor;
                 }
             }
+            // Mono does not repaint a cell whose style changes.
+            this.dataGridView_TargetedXic.Invalidate();
         }
 
 
