@@ -159,6 +159,29 @@ public class BrowserTests
 	}
 
 	[Fact]
+	public void the_dotted_white_hit_lines_show_on_the_xic_plot()
+	{
+		Ui.run(() =>
+		{
+			MyForm form = open();
+			click_hit(form, 22);
+			Chart xic = chart(form, "chart_Browse_XIC");
+			xic.Size = new System.Drawing.Size(600, 300);
+			var image = new MemoryStream();
+			xic.SaveImage(image, ChartImageFormat.Png);
+			using (var bitmap = new System.Drawing.Bitmap(image))
+			{
+				Axis x = xic.ChartAreas[0].AxisX, y = xic.ChartAreas[0].AxisY;
+				int top = (int)y.ValueToPixelPosition(y.ScaleView.ViewMaximum * 0.9), bottom = (int)y.ValueToPixelPosition(y.ScaleView.ViewMaximum * 0.1);
+				// White pixels in a column of the plot, from 10 % to 90 % of its height.
+				int white(double rt) => Enumerable.Range(top, bottom - top).Count(row => bitmap.GetPixel((int)Math.Round(x.ValueToPixelPosition(rt)), row).ToArgb() == System.Drawing.Color.White.ToArgb());
+				Assert.InRange(white(10.06), 1, bottom - top - 1);
+				Assert.Equal(0, white(11.2));
+			}
+		});
+	}
+
+	[Fact]
 	public void the_xic_options_redraw_and_smoothing_takes_only_1_5_7_9()
 	{
 		Ui.run(() =>

@@ -807,6 +807,8 @@ namespace XicBrowser
 			this.splitContainer_XIC.SplitterDistance = 357;
 			this.splitContainer_XIC.TabIndex = 29;
 			chartArea2.Name = "ChartArea1";
+			// A grey plot shows every line the Show boxes name: dotted white, black and pink, and the yellow sum.
+			chartArea2.BackColor = Color.DarkGray;
 			this.chart_Browse_XIC.ChartAreas.Add(chartArea2);
 			this.chart_Browse_XIC.Dock = System.Windows.Forms.DockStyle.Fill;
 			legend2.Name = "Legend1";

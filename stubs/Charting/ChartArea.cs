@@ -1,11 +1,12 @@
 /*
  * Stand-in for the framework's chart control, written for this project: the chart area with its
- * two axes (range, label format, zoom view and pixel conversion) and selection cursors, and the
- * legend and title elements. Pixel positions are client coordinates of the chart control and come
- * from the same layout that the chart draws with.
+ * background, two axes (range, label format, zoom view and pixel conversion) and selection cursors,
+ * and the legend and title elements. Pixel positions are client coordinates of the chart control
+ * and come from the same layout that the chart draws with.
  */
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
@@ -15,6 +16,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		internal Chart Owner;
 
 		string name = "";
+
+		Color backColor = Color.Empty;
 
 		public ChartArea()
 		{
@@ -30,6 +33,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		}
 
 		public string Name { get { return name; } set { name = value ?? ""; Changed(); } }
+
+		/// <summary>The plot region's fill; empty leaves the chart's own background.</summary>
+		public Color BackColor { get { return backColor; } set { backColor = value; Changed(); } }
 
 		public Axis AxisX { get; }
 

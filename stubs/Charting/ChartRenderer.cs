@@ -545,6 +545,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			Axis axisX = al.Area.AxisX;
 			Axis axisY = al.Area.AxisY;
 
+			if (!al.Area.BackColor.IsEmpty)
+				using (SolidBrush back = new SolidBrush(al.Area.BackColor))
+					g.FillRectangle(back, plot);
 			using (Pen grid = new Pen(GridColor))
 			{
 				foreach (double tick in al.X.Ticks)
