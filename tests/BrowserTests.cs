@@ -208,6 +208,8 @@ public class BrowserTests
 				Assert.Equal(5, Module1.dcx);
 				Ui.get<TextBox>(form, "textBox_Browse_MassTolerance").Text = "20";
 				Assert.Equal(20, Module1.dcr);
+				Ui.get<TextBox>(form, "textBox_Browse_MassTolerance").Text = ".";
+				Assert.Equal(20, Module1.dcr);
 			}
 			finally
 			{
@@ -328,6 +330,7 @@ public class BrowserTests
 			MyForm form = open();
 			hits(form).Columns["protein"].Visible = false;
 			form.Close();
+			form.Dispose();
 			form = (MyForm)Program.create_form(new string[0]);
 			form.Show();
 			Ui.pump();

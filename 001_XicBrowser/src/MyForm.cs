@@ -284,7 +284,7 @@ namespace XicBrowser
 		/// <summary>
 		/// The designer container is disposed first; it owns the tooltip and the three context
 		/// menus. The native table, when present, goes through Module1.destroy_data_table before
-		/// Module1.delete.
+		/// Module1.delete, and the pointer is cleared, so a second Dispose frees nothing.
 		/// GC.KeepAlive keeps the form reachable until the native calls return.
 		/// </summary>
 		private unsafe void release_resources()
@@ -300,6 +300,7 @@ namespace XicBrowser
 				DataTable* ptr2 = ptr;
 				Module1.destroy_data_table(ptr2);
 				Module1.delete(ptr2, 136uL);
+				this.pDataTable = null;
 			}
 			GC.KeepAlive(this);
 		}
@@ -1560,6 +1561,7 @@ namespace XicBrowser
 				this.label_Browse_IdFile.Text = openFileDialog.FileName;
 				button_Browse_Go_Click(null, null);
 			}
+			openFileDialog.Dispose();
 		}
 
 		/// <summary>
@@ -1636,13 +1638,13 @@ namespace XicBrowser
 
 		/// <summary>
 		/// Sorting reorders the rows, so the snapshot is retaken before anything else. The current
-		/// row is then scrolled back into view.
+		/// row, when there is one, is then scrolled back into view.
 		/// </summary>
 		private void dataGridView_Browse_Signature_Sorted(object sender, EventArgs e)
 		{
 			copy_Signature_row_handles();
 			DataGridView dataGridView_Browse_Signature = this.dataGridView_Browse_Signature;
-			if (!dataGridView_Browse_Signature.CurrentRow.Displayed)
+			if (dataGridView_Browse_Signature.CurrentRow != null && !dataGridView_Browse_Signature.CurrentRow.Displayed)
 			{
 				try
 				{
@@ -1799,12 +1801,12 @@ namespace XicBrowser
 
 		private void textBox_Browse_MassTolerance_TextChanged(object sender, EventArgs e)
 		{
-			// Does nothing until hits are loaded or while the box is blank. Text that double.Parse
-			// cannot read throws a FormatException out of the handler. An accepted value goes into
-			// Module1.dcr before the full hit-row redraw, so traces are re-extracted with it.
-			if (this.dataGridView_Browse_Signature.RowCount != 0 && this.textBox_Browse_MassTolerance.Text.Trim().Length != 0)
+			// Does nothing until hits are loaded, while the box is blank or while its text is not
+			// yet a number. An accepted value goes into Module1.dcr before the full hit-row
+			// redraw, so traces are re-extracted with it.
+			if (this.dataGridView_Browse_Signature.RowCount != 0 && this.textBox_Browse_MassTolerance.Text.Trim().Length != 0 && double.TryParse(this.textBox_Browse_MassTolerance.Text, out double dcr))
 			{
-				Module1.dcr = double.Parse(this.textBox_Browse_MassTolerance.Text);
+				Module1.dcr = dcr;
 				dataGridView_Browse_Signature_CellClick(null, null);
 			}
 		}
@@ -2110,6 +2112,7 @@ namespace XicBrowser
 					save_columns_info();
 				}
 			}
+			myForm_SelectColumns.Dispose();
 		}
 
 		private void cm_DgvXicGroup_ShowPSMs_Unfiltered_Click(object sender, EventArgs e)
@@ -2276,7 +2279,10 @@ namespace XicBrowser
 			if (this.draw_rectangle)
 			{
 				// A 2-pixel red outline is drawn on every paint while dragging.
-				e.Graphics.DrawRectangle(new Pen(Color.Red, 2f), this.dragging_rectangle);
+				using (Pen pen = new Pen(Color.Red, 2f))
+				{
+					e.Graphics.DrawRectangle(pen, this.dragging_rectangle);
+				}
 			}
 		}
 

@@ -1334,14 +1334,15 @@ namespace XicBrowser
         }
 
         /// <summary>
-        /// Renders the chart as a BMP into memory and puts a Bitmap decoded from it on the
-        /// clipboard. A Bitmap built from a stream needs that stream open while it is in use, so ms
-        /// is not closed before SetImage.
+        /// Renders the chart as a BMP into memory and puts a Bitmap decoded from it, read from the
+        /// start, on the clipboard. A Bitmap built from a stream needs that stream open while it is
+        /// in use, so ms is not closed before SetImage.
         /// </summary>
         private void cm_GadsPlotOptions_Copy_Plot_Click(object sender, EventArgs e)
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
             this.chart_GADS.SaveImage(ms, ChartImageFormat.Bmp);
+            ms.Position = 0;
 
             Clipboard.SetImage(new Bitmap(ms));
         }
