@@ -19,4 +19,15 @@ public class Module1Tests
         Assert.Equal(21, block[7]);
         Module1.delete(block, 64);
     }
+
+    [Fact]
+    public unsafe void directory_iterators_are_equal_when_they_hold_the_same_entry()
+    {
+        long[] entries = { 64, 64, 128 };
+        fixed (long* p = entries)
+        {
+            Assert.True(Module1.DirectoryIteratorEquals((std.filesystem.directory_iterator*)p, (std.filesystem.directory_iterator*)(p + 1)));
+            Assert.False(Module1.DirectoryIteratorEquals((std.filesystem.directory_iterator*)p, (std.filesystem.directory_iterator*)(p + 2)));
+        }
+    }
 }

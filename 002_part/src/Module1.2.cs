@@ -189,11 +189,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.error_category* GetSystemErrorCategory2() {
-        return ((std.error_category*)GetGenericErrorCategory());
+        return ((std.error_category*)GetSystemErrorCategory());
     }
 
     internal static unsafe std.error_category* GetGenericErrorCategory2() {
-        return ((std.error_category*)GetSystemErrorCategory());
+        return ((std.error_category*)GetGenericErrorCategory());
     }
 
     internal static unsafe void ReleaseRefCountBase(std._Ref_count_base* self) {

@@ -221,7 +221,7 @@ internal partial class Module1
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool DirectoryIteratorEquals(std.filesystem.directory_iterator* a,
-	                                                    std.filesystem.directory_iterator* _Rhs) => *(long*)a != *(long*)_Rhs;
+	                                                    std.filesystem.directory_iterator* _Rhs) => *(long*)a == *(long*)_Rhs;
 
 	/// <summary>
 	/// Passes one address as both an acd and an afb view, so acez sees a single object through two
