@@ -2648,6 +2648,7 @@ namespace XicBrowser
 					button_Browse_Go_Click(null, null);
 				}
 			}
+			openFileDialog.Dispose();
 		}
 
 		/// <summary>

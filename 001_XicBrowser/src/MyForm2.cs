@@ -644,6 +644,7 @@ namespace XicBrowser
             dialog.Filter = "id_quality files|*.tsv;*.txt|All files|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
                 this.load_id_quality_file(dialog.FileName);
+            dialog.Dispose();
         }
 
 

@@ -479,6 +479,7 @@ namespace XicBrowser {
             if (dialog.ShowDialog() == DialogResult.OK) {
                 this.load_xic_results_file(dialog.FileName);
             }
+            dialog.Dispose();
         }
 
         /// <summary>
@@ -563,6 +564,7 @@ namespace XicBrowser {
             if (dialog.ShowDialog() == DialogResult.OK) {
                 this.label_MsDataFolder.Text = dialog.SelectedPath;
             }
+            dialog.Dispose();
         }
 
         /// <summary>
