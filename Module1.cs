@@ -1943,7 +1943,7 @@ internal partial class Module1
 	internal static double dpi;
 	internal unsafe static void* drv;
 
-	// Native entry points that the helpers in Module1.2-6 call.
+	// Native entry points that the helpers in the other Module1 files call.
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	internal unsafe static extern bool abbn(__std_fs_find_data* p0);
 
