@@ -1,5 +1,5 @@
 /*
- * The XIC Browser window (jobs B1-B10) as Program builds it, driven through its own handlers on
+ * The XIC Browser window as Program builds it, driven through its own handlers on
  * a small generated run and its MSFragger hits.
  */
 using System;

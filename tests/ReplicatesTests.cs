@@ -1,5 +1,5 @@
 /*
- * The compare replicates window (jobs R1-R3) as Program builds it for --replicates: an id_quality
+ * The compare replicates window as Program builds it for --replicates: an id_quality
  * file naming two generated runs (scale 1 and 2) and their MSFragger hits.
  */
 using System;

@@ -1,5 +1,5 @@
 /*
- * The compare runs window (jobs M1-M3) as Program builds it, on a generated XIC results file and
+ * The compare runs window as Program builds it, on a generated XIC results file and
  * three runs of the two peptide ions.
  */
 using System.Drawing;
