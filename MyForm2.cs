@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using MassSpecData;
 using MyForm_Comp = XicBrowser.MyFormM;
 
@@ -91,7 +90,7 @@ namespace XicBrowser
         /// base.Dispose(false) runs and release_resources is not called.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        unsafe protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        unsafe protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
@@ -122,12 +121,11 @@ namespace XicBrowser
             {
                 components.Dispose();
             }
-            IdQualityTable* ptr = id_quality_table;
-            if (ptr != null)
+            IdQualityTable* table = id_quality_table;
+            if (table != null)
             {
-                IdQualityTable* ptr2 = ptr;
-                Module1.destroy_data_table((MassSpecData.DataTable*)ptr2);
-                Module1.delete(ptr2, 144uL);
+                Module1.destroy_data_table((MassSpecData.DataTable*)table);
+                Module1.delete(table, 144uL);
             }
             GC.KeepAlive(this);
         }
@@ -594,16 +592,13 @@ namespace XicBrowser
             SplitContainer splitter = this.splitContainer_Left;
             // The grid gets the top third of the left pane and the chart gets the rest.
             splitter.SplitterDistance = splitter.Height / 3;
-            Size size = this.splitContainer_Left.Panel2.ClientSize;
             // The chart is not docked, so it is sized by hand to fill the lower panel.
-            this.chart_GADS.Size = size;
+            this.chart_GADS.Size = this.splitContainer_Left.Panel2.ClientSize;
 
             SplitContainer splitter2 = this.splitContainer_Right;
-            Size size2 = splitter2.Size;
             // Splits the right pane evenly around the splitter bar; for example, a 412-pixel
             // height with a 4-pixel splitter gives (412 - 4) / 2 = 204.
-            int distance = (size2.Height - splitter2.SplitterWidth) / 2;
-            splitter2.SplitterDistance = distance;
+            splitter2.SplitterDistance = (splitter2.Size.Height - splitter2.SplitterWidth) / 2;
         }
 
 
@@ -830,25 +825,23 @@ namespace XicBrowser
 
 
         /// <summary>
-        /// plot_ratio holds the new Abundance state, the inverse of its current mark, and Ratio is
-        /// always cleared. Clicking a checked Abundance item therefore leaves both unchecked, and
+        /// The new Abundance state is the inverse of its current mark, and Ratio is always
+        /// cleared. Clicking a checked Abundance item therefore leaves both unchecked, and
         /// is_plotting_ratio then decides from the grid selection.
         /// </summary>
         private void cm_GadsPlotOptions_Plot_Abundance_Click(object sender, EventArgs e)
         {
-            byte plot_ratio = (Convert.ToBoolean(this.cm_GadsPlotOptions_Plot_Abundance.Checked) == false) ? (byte)1 : (byte)0;
-            this.set_Plot_MenuItems(Convert.ToBoolean(plot_ratio), false, true);
+            this.set_Plot_MenuItems(!this.cm_GadsPlotOptions_Plot_Abundance.Checked, false, true);
         }
 
 
         /// <summary>
-        /// plot_abundance holds the new Ratio state, the inverse of its current mark, and Abundance
-        /// is always cleared.
+        /// The new Ratio state is the inverse of its current mark, and Abundance is always
+        /// cleared.
         /// </summary>
         private void cm_GadsPlotOptions_Plot_Ratio_Click(object sender, EventArgs e)
         {
-            byte plot_abundance = (Convert.ToBoolean(this.cm_GadsPlotOptions_Plot_Ratio.Checked) == false) ? (byte)1 : (byte)0;
-            this.set_Plot_MenuItems(false, Convert.ToBoolean(plot_abundance), true);
+            this.set_Plot_MenuItems(false, !this.cm_GadsPlotOptions_Plot_Ratio.Checked, true);
         }
 
 
@@ -856,7 +849,7 @@ namespace XicBrowser
         /// Sets both Plot marks directly. The plot flag lets reset_GadsPlotOptions_MenuItems change
         /// them without triggering a redraw.
         /// </summary>
-        private void set_Plot_MenuItems([MarshalAs(UnmanagedType.U1)]bool abundance, [MarshalAs(UnmanagedType.U1)]bool ratio, [MarshalAs(UnmanagedType.U1)]bool plot)
+        private void set_Plot_MenuItems(bool abundance, bool ratio, bool plot)
         {
             this.cm_GadsPlotOptions_Plot_Abundance.Checked = abundance;
             this.cm_GadsPlotOptions_Plot_Ratio.Checked = ratio;
@@ -871,36 +864,32 @@ namespace XicBrowser
         /// </summary>
         private void cm_GadsPlotOptions_Scale_log10Ab_Click(object sender, EventArgs e)
         {
-            byte log10 = Convert.ToBoolean(this.cm_GadsPlotOptions_Scale_log10Ab.Checked) == false ? (byte)1 : (byte)0;
-            this.set_ScaleAbundance_MenuItems(Convert.ToBoolean(log10), false, false, false, true);
+            this.set_ScaleAbundance_MenuItems(!this.cm_GadsPlotOptions_Scale_log10Ab.Checked, false, false, false, true);
         }
 
 
         private void cm_GadsPlotOptions_Scale_log2Ab_Click(object sender, EventArgs e)
         {
-            byte log2 = Convert.ToBoolean(this.cm_GadsPlotOptions_Scale_log2Ab.Checked) == false ? (byte)1 : (byte)0;
-            this.set_ScaleAbundance_MenuItems(false, Convert.ToBoolean(log2), false, false, true);
+            this.set_ScaleAbundance_MenuItems(false, !this.cm_GadsPlotOptions_Scale_log2Ab.Checked, false, false, true);
         }
 
 
         private void cm_GadsPlotOptions_Scale_sqrtAb_Click(object sender, EventArgs e)
         {
-            byte sqrt = Convert.ToBoolean(this.cm_GadsPlotOptions_Scale_sqrtAb.Checked) == false ? (byte)1 : (byte)0;
-            this.set_ScaleAbundance_MenuItems(false, false, Convert.ToBoolean(sqrt), false, true);
+            this.set_ScaleAbundance_MenuItems(false, false, !this.cm_GadsPlotOptions_Scale_sqrtAb.Checked, false, true);
         }
 
 
         private void cm_GadsPlotOptions_Scale_cbrtAb_Click(object sender, EventArgs e)
         {
-            byte cbrt = Convert.ToBoolean(this.cm_GadsPlotOptions_Scale_cbrtAb.Checked) == false ? (byte)1 : (byte)0;
-            this.set_ScaleAbundance_MenuItems(false, false, false, Convert.ToBoolean(cbrt), true);
+            this.set_ScaleAbundance_MenuItems(false, false, false, !this.cm_GadsPlotOptions_Scale_cbrtAb.Checked, true);
         }
 
 
         /// <summary>
         /// Writes all four abundance-scale marks and redraws only when plot is true.
         /// </summary>
-        private void set_ScaleAbundance_MenuItems([MarshalAs(UnmanagedType.U1)]bool log10, [MarshalAs(UnmanagedType.U1)]bool log2, [MarshalAs(UnmanagedType.U1)]bool sqrt, [MarshalAs(UnmanagedType.U1)]bool cbrt, [MarshalAs(UnmanagedType.U1)]bool plot)
+        private void set_ScaleAbundance_MenuItems(bool log10, bool log2, bool sqrt, bool cbrt, bool plot)
         {
             this.cm_GadsPlotOptions_Scale_log10Ab.Checked = log10;
             this.cm_GadsPlotOptions_Scale_log2Ab.Checked = log2;
@@ -916,22 +905,20 @@ namespace XicBrowser
         /// </summary>
         private void cm_GadsPlotOptions_Scale_log2Ratio_Click(object sender, EventArgs e)
         {
-            byte log2 = Convert.ToBoolean(this.cm_GadsPlotOptions_Scale_log2Ratio.Checked) == false ? (byte)1 : (byte)0;
-            this.set_ScaleRatio_MenuItems(Convert.ToBoolean(log2), false, true);
+            this.set_ScaleRatio_MenuItems(!this.cm_GadsPlotOptions_Scale_log2Ratio.Checked, false, true);
         }
 
 
         private void cm_GadsPlotOptions_Scale_log10Ratio_Click(object sender, EventArgs e)
         {
-            byte log10 = Convert.ToBoolean(this.cm_GadsPlotOptions_Scale_log10Ratio.Checked) == false ? (byte)1 : (byte)0;
-            this.set_ScaleRatio_MenuItems(false, Convert.ToBoolean(log10), true);
+            this.set_ScaleRatio_MenuItems(false, !this.cm_GadsPlotOptions_Scale_log10Ratio.Checked, true);
         }
 
 
         /// <summary>
         /// Writes both ratio-scale marks and redraws only when plot is true.
         /// </summary>
-        private void set_ScaleRatio_MenuItems([MarshalAs(UnmanagedType.U1)]bool log2, [MarshalAs(UnmanagedType.U1)]bool log10, [MarshalAs(UnmanagedType.U1)]bool plot)
+        private void set_ScaleRatio_MenuItems(bool log2, bool log10, bool plot)
         {
             this.cm_GadsPlotOptions_Scale_log2Ratio.Checked = log2;
             this.cm_GadsPlotOptions_Scale_log10Ratio.Checked = log10;
@@ -987,16 +974,15 @@ namespace XicBrowser
         /// means ratio. For example, after a reset with both Plot items unchecked, a non-Protein
         /// cell gives false (abundance) and a Protein cell gives true (ratio).
         /// </summary>
-        [return: MarshalAs(UnmanagedType.U1)]
         private bool is_plotting_ratio()
         {
             if ((this.dataGridView_GADS.SelectedCells.Count > 0) && (this.dataGridView_GADS.Columns[this.dataGridView_GADS.SelectedCells[0].ColumnIndex].Name != "Protein"))
             {
-                return Convert.ToBoolean(this.cm_GadsPlotOptions_Plot_Ratio.Checked);
+                return this.cm_GadsPlotOptions_Plot_Ratio.Checked;
             }
             else
             {
-                return Convert.ToBoolean((Convert.ToBoolean(this.cm_GadsPlotOptions_Plot_Abundance.Checked) == false) ? (byte)1 : (byte)0);
+                return !this.cm_GadsPlotOptions_Plot_Abundance.Checked;
             }
         }
 
