@@ -255,7 +255,7 @@ namespace XicBrowser
 
 		/// <summary>
 		/// Pointers start null so that Dispose and release_resources can tell that no native table
-		/// was attached. If InitializeComponent throws, flag stays false and the finally block
+		/// was attached. If InitializeComponent throws, initialized stays false and the finally block
 		/// disposes the partly built form before the exception propagates.
 		/// </summary>
 		public unsafe MyForm()
@@ -266,15 +266,15 @@ namespace XicBrowser
 			this.draw_rectangle = false;
 			this.numericUpDown_RtWindow_userTyped = false;
 			this.numericUpDown_RtWindow_programChanged = false;
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
@@ -289,17 +289,15 @@ namespace XicBrowser
 		/// </summary>
 		private unsafe void release_resources()
 		{
-			IContainer container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
-			DataTable* ptr = this.pDataTable;
-			if (ptr != null)
+			DataTable* table = this.pDataTable;
+			if (table != null)
 			{
-				DataTable* ptr2 = ptr;
-				Module1.destroy_data_table(ptr2);
-				Module1.delete(ptr2, 136uL);
+				Module1.destroy_data_table(table);
+				Module1.delete(table, 136uL);
 				this.pDataTable = null;
 			}
 			GC.KeepAlive(this);
@@ -460,7 +458,7 @@ namespace XicBrowser
 			this.splitContainer_Parent.SuspendLayout();
 			this.contextMenu_MyForm.SuspendLayout();
 			this.menuStrip1.SuspendLayout();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.label5.AutoSize = true;
 			this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f);
 			this.label5.Location = new System.Drawing.Point(156, 69);
@@ -871,36 +869,15 @@ namespace XicBrowser
 			this.label1.Text = "min";
 			this.numericUpDown_RtWindow.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f);
 			this.numericUpDown_RtWindow.Location = new System.Drawing.Point(5, 21);
-			int[] bits = new int[4]
-			{
-				10,
-				0,
-				0,
-				0
-			};
-			this.numericUpDown_RtWindow.Maximum = new decimal(bits);
-			int[] bits2 = new int[4]
-			{
-				1,
-				0,
-				0,
-				0
-			};
-			this.numericUpDown_RtWindow.Minimum = new decimal(bits2);
+			this.numericUpDown_RtWindow.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+			this.numericUpDown_RtWindow.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
 			this.numericUpDown_RtWindow.Name = "numericUpDown_RtWindow";
 			this.numericUpDown_RtWindow.ReadOnly = true;
 			this.numericUpDown_RtWindow.Size = new System.Drawing.Size(54, 26);
 			this.numericUpDown_RtWindow.TabIndex = 0;
 			this.numericUpDown_RtWindow.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.toolTip1.SetToolTip(this.numericUpDown_RtWindow, "Set the RT window for XIC extraction and display");
-			int[] bits3 = new int[4]
-			{
-				3,
-				0,
-				0,
-				0
-			};
-			this.numericUpDown_RtWindow.Value = new decimal(bits3);
+			this.numericUpDown_RtWindow.Value = new decimal(new int[] { 3, 0, 0, 0 });
 			this.numericUpDown_RtWindow.ValueChanged += new System.EventHandler(numericUpDown_RtWindow_ValueChanged);
 			this.numericUpDown_RtWindow.Validated += new System.EventHandler(numericUpDown_RtWindow_Validated);
 			this.groupBox6.Controls.Add(this.checkBox_Browse_AddPeaklets);
@@ -1312,18 +1289,18 @@ namespace XicBrowser
 			this.menuItem_Help_Launch.Size = new System.Drawing.Size(195, 26);
 			this.menuItem_Help_Launch.Text = "Launch help (F1)";
 			this.menuItem_Help_Launch.Click += new System.EventHandler(menuItem_Help_Launch_Click);
-			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			base.ClientSize = new System.Drawing.Size(840, 458);
-			base.ContextMenuStrip = this.contextMenu_MyForm;
-			base.Controls.Add(this.menuStrip1);
-			base.Controls.Add(this.splitContainer_Parent);
-			base.MainMenuStrip = this.menuStrip1;
-			base.Margin = new System.Windows.Forms.Padding(2);
-			base.Name = "MyForm";
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(840, 458);
+			this.ContextMenuStrip = this.contextMenu_MyForm;
+			this.Controls.Add(this.menuStrip1);
+			this.Controls.Add(this.splitContainer_Parent);
+			this.MainMenuStrip = this.menuStrip1;
+			this.Margin = new System.Windows.Forms.Padding(2);
+			this.Name = "MyForm";
 			this.Text = "XIC Browser";
-			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(MyForm_FormClosing);
-			base.Load += new System.EventHandler(MyForm_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(MyForm_FormClosing);
+			this.Load += new System.EventHandler(MyForm_Load);
 			this.splitContainer_DgvsCharts.Panel1.ResumeLayout(false);
 			this.splitContainer_DgvsCharts.Panel2.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)this.splitContainer_DgvsCharts).EndInit();
@@ -1378,8 +1355,8 @@ namespace XicBrowser
 			this.contextMenu_MyForm.ResumeLayout(false);
 			this.menuStrip1.ResumeLayout(false);
 			this.menuStrip1.PerformLayout();
-			base.ResumeLayout(false);
-			base.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 
 		/// <summary>
@@ -1403,7 +1380,6 @@ namespace XicBrowser
 			this.groupBox4.Height -= this.checkBox_Browse_ShowMsfXicStartEnd.Height;
 			this.splitContainer_DgvsCharts.Hide();
 			this.WindowState = FormWindowState.Maximized;
-			int num;
 			try
 			{
 				// Every SplitterDistance assignment sits in its own try block; a distance the
@@ -1418,40 +1394,32 @@ namespace XicBrowser
 			this.splitContainer_Parent.FixedPanel = FixedPanel.Panel1;
 			try
 			{
-				SplitContainer splitContainer = this.splitContainer_DgvsCharts;
 				// Gives the grids 40 percent of the width, truncated toward zero; at width 1600
 				// the splitter lands at 640.
-				num = (int)((double)splitContainer.Width / 100.0 * 40.0);
-				splitContainer.SplitterDistance = num;
+				this.splitContainer_DgvsCharts.SplitterDistance = (int)((double)this.splitContainer_DgvsCharts.Width / 100.0 * 40.0);
 			}
 			catch (InvalidOperationException)
 			{
 			}
 			try
 			{
-				SplitContainer splitContainer2 = this.splitContainer_Dgvs;
-				num = (int)((double)splitContainer2.Height / 100.0 * 75.0);
-				splitContainer2.SplitterDistance = num;
+				this.splitContainer_Dgvs.SplitterDistance = (int)((double)this.splitContainer_Dgvs.Height / 100.0 * 75.0);
 			}
 			catch (InvalidOperationException)
 			{
 			}
 			try
 			{
-				SplitContainer splitContainer3 = this.splitContainer_Charts;
-				num = (int)((double)splitContainer3.Height / 100.0 * 45.0);
-				splitContainer3.SplitterDistance = num;
+				this.splitContainer_Charts.SplitterDistance = (int)((double)this.splitContainer_Charts.Height / 100.0 * 45.0);
 			}
 			catch (InvalidOperationException)
 			{
 			}
 			try
 			{
-				SplitContainer splitContainer4 = this.splitContainer_MS1;
 				// Leaves 135 pixels for the options panel; at width 1000 the chart gets 865.
 				// FixedPanel.Panel2 then keeps that panel at 135 pixels on resize.
-				num = splitContainer4.Width - 135;
-				splitContainer4.SplitterDistance = num;
+				this.splitContainer_MS1.SplitterDistance = this.splitContainer_MS1.Width - 135;
 			}
 			catch (InvalidOperationException)
 			{
@@ -1459,9 +1427,7 @@ namespace XicBrowser
 			this.splitContainer_MS1.FixedPanel = FixedPanel.Panel2;
 			try
 			{
-				SplitContainer splitContainer5 = this.splitContainer_XIC;
-				num = splitContainer5.Width - 135;
-				splitContainer5.SplitterDistance = num;
+				this.splitContainer_XIC.SplitterDistance = this.splitContainer_XIC.Width - 135;
 			}
 			catch (InvalidOperationException)
 			{
@@ -1475,9 +1441,9 @@ namespace XicBrowser
 			this.cm_DgvSignature_ShowAllData.Enabled = false;
 			// A top-level window defaults to the unfiltered PSM view and hides the "Selected"
 			// choice. When embedded, "Selected" is both checked and visible.
-			this.cm_DgvXicGroup_ShowPSMs_Unfiltered.Checked = base.TopLevel;
-			this.cm_DgvXicGroup_ShowPSMs_Selected.Checked = (!base.TopLevel ? true : false);
-			this.cm_DgvXicGroup_ShowPSMs_Selected.Visible = (!base.TopLevel ? true : false);
+			this.cm_DgvXicGroup_ShowPSMs_Unfiltered.Checked = this.TopLevel;
+			this.cm_DgvXicGroup_ShowPSMs_Selected.Checked = !this.TopLevel;
+			this.cm_DgvXicGroup_ShowPSMs_Selected.Visible = !this.TopLevel;
 			this.cm_DgvXicGroup_ShowColumns_Default.Checked = true;
 			set_session_info();
 			check_plot_options();
@@ -1486,7 +1452,7 @@ namespace XicBrowser
 			// supplied data is loaded and shown at once.
 			if (this.comp_rep == null && this.pMzmlFile == null)
 			{
-				if (base.TopLevel && recover_previous_session())
+				if (this.TopLevel && recover_previous_session())
 				{
 					this.splitContainer_DgvsCharts.Visible = true;
 				}
@@ -1511,38 +1477,24 @@ namespace XicBrowser
 			set_back_fore_colors_for_isotope_checkboxes();
 			checkBox_Ms1AdvancedOptions_Click(null, null);
 			checkBox_XicAdvancedOptions_Click(null, null);
-			decimal value = this.numericUpDown_RtWindow.Value;
-			this.numericUpDown_RtWindow_prevValue = value;
+			this.numericUpDown_RtWindow_prevValue = this.numericUpDown_RtWindow.Value;
 		}
 
 		/// <summary>
 		/// Divides the first Y value of every point in every series, in place. For example, with
-		/// scale_factor 1000 a point at 5000 becomes 5. Each do-while sits behind a count check, so
-		/// a chart with no series, or a series with no points, is skipped.
+		/// scale_factor 1000 a point at 5000 becomes 5. A chart with no series, or a series with no
+		/// points, is skipped.
 		/// </summary>
 		private void normalize_chart(double scale_factor, System.Windows.Forms.DataVisualization.Charting.Chart chart)
 		{
-			int num3 = 0;
-			if (0 < chart.Series.Count)
+			for (int i = 0; i < chart.Series.Count; i++)
 			{
-				do
+				System.Windows.Forms.DataVisualization.Charting.Series series = chart.Series[i];
+				for (int j = 0; j < series.Points.Count; j++)
 				{
-					System.Windows.Forms.DataVisualization.Charting.Series series = chart.Series[num3];
-					int num = 0;
-					if (0 < series.Points.Count)
-					{
-						do
-						{
-							System.Windows.Forms.DataVisualization.Charting.DataPoint dataPoint = series.Points[num];
-							double num2 = dataPoint.YValues[0] / scale_factor;
-							dataPoint.YValues[0] = num2;
-							num++;
-						}
-						while (num < series.Points.Count);
-					}
-					num3++;
+					System.Windows.Forms.DataVisualization.Charting.DataPoint dataPoint = series.Points[j];
+					dataPoint.YValues[0] = dataPoint.YValues[0] / scale_factor;
 				}
-				while (num3 < chart.Series.Count);
 			}
 		}
 
@@ -1571,16 +1523,9 @@ namespace XicBrowser
 		private void copy_Signature_row_handles()
 		{
 			this.dgv_Signature_rows = new DataGridViewRow[this.dataGridView_Browse_Signature.Rows.Count];
-			int num = 0;
-			if (0 < this.dataGridView_Browse_Signature.Rows.Count)
+			for (int i = 0; i < this.dataGridView_Browse_Signature.Rows.Count; i++)
 			{
-				do
-				{
-					DataGridViewRow value = this.dataGridView_Browse_Signature.Rows[num];
-					this.dgv_Signature_rows[num] = value;
-					num++;
-				}
-				while (num < this.dataGridView_Browse_Signature.Rows.Count);
+				this.dgv_Signature_rows[i] = this.dataGridView_Browse_Signature.Rows[i];
 			}
 		}
 
@@ -1643,21 +1588,20 @@ namespace XicBrowser
 		private void dataGridView_Browse_Signature_Sorted(object sender, EventArgs e)
 		{
 			copy_Signature_row_handles();
-			DataGridView dataGridView_Browse_Signature = this.dataGridView_Browse_Signature;
-			if (dataGridView_Browse_Signature.CurrentRow != null && !dataGridView_Browse_Signature.CurrentRow.Displayed)
+			if (this.dataGridView_Browse_Signature.CurrentRow != null && !this.dataGridView_Browse_Signature.CurrentRow.Displayed)
 			{
 				try
 				{
-					dataGridView_Browse_Signature.FirstDisplayedScrollingRowIndex = dataGridView_Browse_Signature.CurrentRow.Index;
+					this.dataGridView_Browse_Signature.FirstDisplayedScrollingRowIndex = this.dataGridView_Browse_Signature.CurrentRow.Index;
 				}
 				catch (InvalidOperationException)
 				{
 				}
 			}
 			// An embedded instance forces an immediate repaint of the grid after sorting.
-			if (!base.TopLevel)
+			if (!this.TopLevel)
 			{
-				dataGridView_Browse_Signature.Update();
+				this.dataGridView_Browse_Signature.Update();
 			}
 		}
 
@@ -1681,30 +1625,14 @@ namespace XicBrowser
 		/// </summary>
 		private void set_back_fore_colors_for_isotope_checkboxes()
 		{
-			Color white = Color.White;
-			Color darkRed = Color.DarkRed;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeMinus2, darkRed, white);
-			Color white2 = Color.White;
-			Color red = Color.Red;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeMinus1, red, white2);
-			Color white3 = Color.White;
-			Color green = Color.Green;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeZero, green, white3);
-			Color white4 = Color.White;
-			Color blue = Color.Blue;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeOne, blue, white4);
-			Color white5 = Color.White;
-			Color orange = Color.Orange;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeTwo, orange, white5);
-			Color white6 = Color.White;
-			Color purple = Color.Purple;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeThree, purple, white6);
-			Color white7 = Color.White;
-			Color turquoise = Color.Turquoise;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeFour, turquoise, white7);
-			Color black = Color.Black;
-			Color yellow = Color.Yellow;
-			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeSum, yellow, black);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeMinus2, Color.DarkRed, Color.White);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeMinus1, Color.Red, Color.White);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeZero, Color.Green, Color.White);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeOne, Color.Blue, Color.White);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeTwo, Color.Orange, Color.White);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeThree, Color.Purple, Color.White);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeFour, Color.Turquoise, Color.White);
+			set_checkbox_back_fore_colors(this.checkBox_Browse_IsotopeSum, Color.Yellow, Color.Black);
 		}
 
 		/// <summary>
@@ -1738,65 +1666,49 @@ namespace XicBrowser
 		private void checkBox_Browse_IsotopeMinus2_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color darkRed = Color.DarkRed;
-			set_checkbox_back_fore_colors((CheckBox)sender, darkRed, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.DarkRed, Color.White);
 		}
 
 		private void checkBox_Browse_IsotopeMinus1_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color red = Color.Red;
-			set_checkbox_back_fore_colors((CheckBox)sender, red, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Red, Color.White);
 		}
 
 		private void checkBox_Browse_IsotopeZero_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color green = Color.Green;
-			set_checkbox_back_fore_colors((CheckBox)sender, green, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Green, Color.White);
 		}
 
 		private void checkBox_Browse_IsotopeOne_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color blue = Color.Blue;
-			set_checkbox_back_fore_colors((CheckBox)sender, blue, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Blue, Color.White);
 		}
 
 		private void checkBox_Browse_IsotopeTwo_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color orange = Color.Orange;
-			set_checkbox_back_fore_colors((CheckBox)sender, orange, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Orange, Color.White);
 		}
 
 		private void checkBox_Browse_IsotopeThree_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color purple = Color.Purple;
-			set_checkbox_back_fore_colors((CheckBox)sender, purple, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Purple, Color.White);
 		}
 
 		private void checkBox_Browse_IsotopeFour_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color turquoise = Color.Turquoise;
-			set_checkbox_back_fore_colors((CheckBox)sender, turquoise, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Turquoise, Color.White);
 		}
 
 		private void checkBox_Browse_IsotopeSum_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color black = Color.Black;
-			Color yellow = Color.Yellow;
-			set_checkbox_back_fore_colors((CheckBox)sender, yellow, black);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Yellow, Color.Black);
 		}
 
 		private void textBox_Browse_MassTolerance_TextChanged(object sender, EventArgs e)
@@ -1804,9 +1716,9 @@ namespace XicBrowser
 			// Does nothing until hits are loaded, while the box is blank or while its text is not
 			// yet a number. An accepted value goes into Module1.dcr before the full hit-row
 			// redraw, so traces are re-extracted with it.
-			if (this.dataGridView_Browse_Signature.RowCount != 0 && this.textBox_Browse_MassTolerance.Text.Trim().Length != 0 && double.TryParse(this.textBox_Browse_MassTolerance.Text, out double dcr))
+			if (this.dataGridView_Browse_Signature.RowCount != 0 && this.textBox_Browse_MassTolerance.Text.Trim().Length != 0 && double.TryParse(this.textBox_Browse_MassTolerance.Text, out double ppm))
 			{
-				Module1.dcr = dcr;
+				Module1.dcr = ppm;
 				dataGridView_Browse_Signature_CellClick(null, null);
 			}
 		}
@@ -1840,41 +1752,31 @@ namespace XicBrowser
 		private void checkBox_Browse_ShowIdRts_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color black = Color.Black;
-			Color white = Color.White;
-			set_checkbox_back_fore_colors((CheckBox)sender, white, black);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.White, Color.Black);
 		}
 
 		private void checkBox_Browse_ShowXicRange_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color black = Color.Black;
-			set_checkbox_back_fore_colors((CheckBox)sender, black, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Black, Color.White);
 		}
 
 		private void checkBox_Browse_ShowMs1Rt_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color deepPink = Color.DeepPink;
-			set_checkbox_back_fore_colors((CheckBox)sender, deepPink, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.DeepPink, Color.White);
 		}
 
 		private void checkBox_Browse_ShowMsfXicStartEnd_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color blue = Color.Blue;
-			set_checkbox_back_fore_colors((CheckBox)sender, blue, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Blue, Color.White);
 		}
 
 		private void checkBox_Browse_ShowGaussianFit_Click(object sender, EventArgs e)
 		{
 			dataGridView_Browse_XicGroup_CellClick(null, null);
-			Color white = Color.White;
-			Color black = Color.Black;
-			set_checkbox_back_fore_colors((CheckBox)sender, black, white);
+			set_checkbox_back_fore_colors((CheckBox)sender, Color.Black, Color.White);
 		}
 
 		private void textBox_Browse_Smooth_TextChanged(object sender, EventArgs e)
@@ -1929,15 +1831,13 @@ namespace XicBrowser
 			{
 				return -1;
 			}
-			int num = 0;
-			int num2 = dgv.RowCount;
-			while (num < num2)
+			int row_count = dgv.RowCount;
+			for (int row_index = 0; row_index < row_count; row_index++)
 			{
-				if ((string)dgv.Rows[num].Cells[column_index].Value == cell_value)
+				if ((string)dgv.Rows[row_index].Cells[column_index].Value == cell_value)
 				{
-					return num;
+					return row_index;
 				}
-				num++;
 			}
 			return -1;
 		}
@@ -1949,17 +1849,15 @@ namespace XicBrowser
 			{
 				return -1;
 			}
-			int num = 0;
-			int num2 = dgv.RowCount;
-			while (num < num2)
+			int row_count = dgv.RowCount;
+			for (int row_index = 0; row_index < row_count; row_index++)
 			{
 				// The unboxing cast needs the cell to hold a boxed int; a cell holding another
 				// type throws.
-				if ((int)dgv.Rows[num].Cells[column_index].Value == cell_value)
+				if ((int)dgv.Rows[row_index].Cells[column_index].Value == cell_value)
 				{
-					return num;
+					return row_index;
 				}
-				num++;
 			}
 			return -1;
 		}
@@ -1973,14 +1871,8 @@ namespace XicBrowser
 		{
 			this.splitContainer_Parent.Panel1Collapsed = true;
 			this.cm_MyForm_Hide_InputPanel.Checked = true;
-			Size size = this.splitContainer_Dgvs.Size;
-			SplitContainer splitContainer_Dgvs2 = this.splitContainer_Dgvs;
-			int num = (int)((double)size.Height / 3.0 * 2.0);
-			splitContainer_Dgvs2.SplitterDistance = num;
-			Size size2 = this.splitContainer_Charts.Size;
-			SplitContainer splitContainer_Charts = this.splitContainer_Charts;
-			int num2 = (int)((double)size2.Height / 100.0 * 45.0);
-			splitContainer_Charts.SplitterDistance = num2;
+			this.splitContainer_Dgvs.SplitterDistance = (int)((double)this.splitContainer_Dgvs.Size.Height / 3.0 * 2.0);
+			this.splitContainer_Charts.SplitterDistance = (int)((double)this.splitContainer_Charts.Size.Height / 100.0 * 45.0);
 		}
 
 		/// <summary>
@@ -2037,46 +1929,43 @@ namespace XicBrowser
 		}
 
 		/// <summary>
-		/// A selected row takes priority over the current row as the one to return to. flag records
-		/// that it was selected, so only a selected row gets its selection restored; a row that was
+		/// A selected row takes priority over the current row as the one to return to. was_selected
+		/// records that it was selected, so only a selected row gets its selection restored; a row that was
 		/// only current is just scrolled back into view.
 		/// </summary>
 		private void cm_DgvSignature_ShowAllData_Click(object sender, EventArgs e)
 		{
-			DataGridViewRow dataGridViewRow = this.dataGridView_Browse_Signature.CurrentRow;
-			bool flag = false;
+			DataGridViewRow row_to_restore = this.dataGridView_Browse_Signature.CurrentRow;
+			bool was_selected = false;
 			if (this.dataGridView_Browse_Signature.SelectedRows.Count > 0)
 			{
-				dataGridViewRow = this.dataGridView_Browse_Signature.SelectedRows[0];
-				flag = true;
+				row_to_restore = this.dataGridView_Browse_Signature.SelectedRows[0];
+				was_selected = true;
 			}
 			this.dataGridView_Browse_Signature.Rows.Clear();
 			// Refills from the snapshot, so rows come back in the last sorted order and can be
 			// matched by reference below.
 			this.dataGridView_Browse_Signature.Rows.AddRange(this.dgv_Signature_rows);
 			this.dataGridView_Browse_Signature.ClearSelection();
-			if (dataGridViewRow != null)
+			if (row_to_restore != null)
 			{
-				DataGridView dataGridView_Browse_Signature = this.dataGridView_Browse_Signature;
-				int num = 0;
-				while (num < dataGridView_Browse_Signature.Rows.Count)
+				for (int row_index = 0; row_index < this.dataGridView_Browse_Signature.Rows.Count; row_index++)
 				{
-					if ((object)dataGridView_Browse_Signature.Rows[num] == (object)dataGridViewRow)
+					if (this.dataGridView_Browse_Signature.Rows[row_index] == row_to_restore)
 					{
 						try
 						{
-							dataGridView_Browse_Signature.FirstDisplayedScrollingRowIndex = num;
+							this.dataGridView_Browse_Signature.FirstDisplayedScrollingRowIndex = row_index;
 						}
 						catch (InvalidOperationException)
 						{
 						}
-						if (flag)
+						if (was_selected)
 						{
-							dataGridView_Browse_Signature.Rows[num].Selected = true;
+							this.dataGridView_Browse_Signature.Rows[row_index].Selected = true;
 						}
 						break;
 					}
-					num++;
 				}
 			}
 			// The item stays disabled until other code narrows the grid again.
@@ -2097,17 +1986,11 @@ namespace XicBrowser
 				}
 				else
 				{
-					int num = 0;
-					if (0 < this.dataGridView_Browse_Signature.ColumnCount)
+					for (int column_index = 0; column_index < this.dataGridView_Browse_Signature.ColumnCount; column_index++)
 					{
-						do
-						{
-							// Visibility is decided by matching the column's Name against the
-							// chosen set; columns not listed are hidden.
-							this.dataGridView_Browse_Signature.Columns[num].Visible = columns.Contains(this.dataGridView_Browse_Signature.Columns[num].Name);
-							num++;
-						}
-						while (num < this.dataGridView_Browse_Signature.ColumnCount);
+						// Visibility is decided by matching the column's Name against the
+						// chosen set; columns not listed are hidden.
+						this.dataGridView_Browse_Signature.Columns[column_index].Visible = columns.Contains(this.dataGridView_Browse_Signature.Columns[column_index].Name);
 					}
 					save_columns_info();
 				}
@@ -2181,31 +2064,31 @@ namespace XicBrowser
 		{
 			// Array of 23 controls in a fixed order. Adding or removing a plot option means
 			// changing the size and the indices together.
-			Control[] array = new Control[23];
-			array[0] = this.checkBox_Browse_ShowIsotopeEnv;
-			array[1] = this.checkBox_Browse_ShowCorrWithXIC;
-			array[2] = this.checkBox_ShowIsolationWindow;
-			array[3] = this.checkBox_Browse_XICletMode;
-			array[4] = this.checkBox_Browse_AddPeaklets;
-			array[5] = this.textBox_Browse_MassTolerance;
-			array[6] = this.textBox_Browse_Smooth;
-			array[7] = this.checkBox_Browse_IsotopeMinus2;
-			array[8] = this.checkBox_Browse_IsotopeMinus1;
-			array[9] = this.checkBox_Browse_IsotopeZero;
-			array[10] = this.checkBox_Browse_IsotopeOne;
-			array[11] = this.checkBox_Browse_IsotopeTwo;
-			array[12] = this.checkBox_Browse_IsotopeThree;
-			array[13] = this.checkBox_Browse_IsotopeFour;
-			array[14] = this.checkBox_Browse_IsotopeSum;
-			array[15] = this.numericUpDown_RtWindow;
-			array[16] = this.checkBox_Browse_ShowIdRts;
-			array[17] = this.checkBox_Browse_ShowXicRange;
-			array[18] = this.checkBox_Browse_ShowMs1Rt;
-			array[19] = this.checkBox_Browse_ShowGaussianFit;
-			array[20] = this.checkBox_Browse_ShowMsfXicStartEnd;
-			array[21] = this.checkBox_Ms1AdvancedOptions;
-			array[22] = this.checkBox_XicAdvancedOptions;
-			return array;
+			Control[] controls = new Control[23];
+			controls[0] = this.checkBox_Browse_ShowIsotopeEnv;
+			controls[1] = this.checkBox_Browse_ShowCorrWithXIC;
+			controls[2] = this.checkBox_ShowIsolationWindow;
+			controls[3] = this.checkBox_Browse_XICletMode;
+			controls[4] = this.checkBox_Browse_AddPeaklets;
+			controls[5] = this.textBox_Browse_MassTolerance;
+			controls[6] = this.textBox_Browse_Smooth;
+			controls[7] = this.checkBox_Browse_IsotopeMinus2;
+			controls[8] = this.checkBox_Browse_IsotopeMinus1;
+			controls[9] = this.checkBox_Browse_IsotopeZero;
+			controls[10] = this.checkBox_Browse_IsotopeOne;
+			controls[11] = this.checkBox_Browse_IsotopeTwo;
+			controls[12] = this.checkBox_Browse_IsotopeThree;
+			controls[13] = this.checkBox_Browse_IsotopeFour;
+			controls[14] = this.checkBox_Browse_IsotopeSum;
+			controls[15] = this.numericUpDown_RtWindow;
+			controls[16] = this.checkBox_Browse_ShowIdRts;
+			controls[17] = this.checkBox_Browse_ShowXicRange;
+			controls[18] = this.checkBox_Browse_ShowMs1Rt;
+			controls[19] = this.checkBox_Browse_ShowGaussianFit;
+			controls[20] = this.checkBox_Browse_ShowMsfXicStartEnd;
+			controls[21] = this.checkBox_Ms1AdvancedOptions;
+			controls[22] = this.checkBox_XicAdvancedOptions;
+			return controls;
 		}
 
 		private void MyForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -2339,14 +2222,14 @@ namespace XicBrowser
 				if (dgv.SelectedRows.Count == 1)
 				{
 					int index = dgv.SelectedRows[0].Index;
-					int num;
+					int new_index;
 					if (e.KeyCode == Keys.Up)
 					{
 						if (index <= 0)
 						{
 							return;
 						}
-						num = index - 1;
+						new_index = index - 1;
 					}
 					else
 					{
@@ -2354,35 +2237,33 @@ namespace XicBrowser
 						{
 							return;
 						}
-						num = index + 1;
+						new_index = index + 1;
 					}
-					if (num != index)
+					if (new_index != index)
 					{
 						// Only the new row stays selected, so the click handler below plots it.
 						dgv.ClearSelection();
-						dgv.Rows[num].Selected = true;
-						// rowIndex is the first visible row, and num2 is the last one shown
-						// completely.
-						int rowIndex = dgv.FirstDisplayedScrollingRowIndex;
-						int num2 = dgv.DisplayedRowCount(false) + rowIndex - 1;
+						dgv.Rows[new_index].Selected = true;
+						int first_visible = dgv.FirstDisplayedScrollingRowIndex;
+						int last_visible = dgv.DisplayedRowCount(false) + first_visible - 1;
 						// Moving above the view scrolls so the new row is on top. Moving below it
 						// shifts the view by the overshoot: with rows 10 to 14 visible, moving to
 						// row 15 gives a first row of 10 − 14 + 15 = 11.
-						if (num < rowIndex)
+						if (new_index < first_visible)
 						{
 							try
 							{
-								dgv.FirstDisplayedScrollingRowIndex = num;
+								dgv.FirstDisplayedScrollingRowIndex = new_index;
 							}
 							catch (InvalidOperationException)
 							{
 							}
 						}
-						else if (num > num2)
+						else if (new_index > last_visible)
 						{
 							try
 							{
-								dgv.FirstDisplayedScrollingRowIndex = rowIndex - num2 + num;
+								dgv.FirstDisplayedScrollingRowIndex = first_visible - last_visible + new_index;
 							}
 							catch (InvalidOperationException)
 							{
@@ -2390,11 +2271,11 @@ namespace XicBrowser
 						}
 						// After the move, the handler for whichever grid was navigated redraws its
 						// dependent views.
-						if ((object)dgv == (object)this.dataGridView_Browse_Signature)
+						if (dgv == this.dataGridView_Browse_Signature)
 						{
 							dataGridView_Browse_Signature_Click(null, null);
 						}
-						else if ((object)dgv == (object)this.dataGridView_Browse_XicGroup)
+						else if (dgv == this.dataGridView_Browse_XicGroup)
 						{
 							dataGridView_Browse_XicGroup_Click(sender, null);
 						}
@@ -2425,17 +2306,15 @@ namespace XicBrowser
 
 		private void cm_MyForm_Hide_InputPanel_Click(object sender, EventArgs e)
 		{
-			ToolStripMenuItem toolStripMenuItem = this.cm_MyForm_Hide_InputPanel;
 			// The menu item's Checked state is the source of truth; the panel's collapsed state is
 			// set to follow it.
-			toolStripMenuItem.Checked = !toolStripMenuItem.Checked;
+			this.cm_MyForm_Hide_InputPanel.Checked = !this.cm_MyForm_Hide_InputPanel.Checked;
 			this.splitContainer_Parent.Panel1Collapsed = this.cm_MyForm_Hide_InputPanel.Checked;
 		}
 
 		private void cm_MyForm_Hide_IdTable_Click(object sender, EventArgs e)
 		{
-			ToolStripMenuItem toolStripMenuItem = this.cm_MyForm_Hide_IdTable;
-			toolStripMenuItem.Checked = !toolStripMenuItem.Checked;
+			this.cm_MyForm_Hide_IdTable.Checked = !this.cm_MyForm_Hide_IdTable.Checked;
 			this.splitContainer_Dgvs.Panel1Collapsed = this.cm_MyForm_Hide_IdTable.Checked;
 			// When both tables are hidden, the whole left pane collapses.
 			if (this.cm_MyForm_Hide_IdTable.Checked)
@@ -2457,8 +2336,7 @@ namespace XicBrowser
 
 		private void cm_MyForm_Hide_XicTable_Click(object sender, EventArgs e)
 		{
-			ToolStripMenuItem toolStripMenuItem = this.cm_MyForm_Hide_XicTable;
-			toolStripMenuItem.Checked = !toolStripMenuItem.Checked;
+			this.cm_MyForm_Hide_XicTable.Checked = !this.cm_MyForm_Hide_XicTable.Checked;
 			this.splitContainer_Dgvs.Panel2Collapsed = this.cm_MyForm_Hide_XicTable.Checked;
 			if (this.cm_MyForm_Hide_XicTable.Checked)
 			{
@@ -2478,8 +2356,7 @@ namespace XicBrowser
 
 		private void cm_MyForm_Hide_Ms1Plot_Click(object sender, EventArgs e)
 		{
-			ToolStripMenuItem toolStripMenuItem = this.cm_MyForm_Hide_Ms1Plot;
-			toolStripMenuItem.Checked = !toolStripMenuItem.Checked;
+			this.cm_MyForm_Hide_Ms1Plot.Checked = !this.cm_MyForm_Hide_Ms1Plot.Checked;
 			// Hiding the plot hides its options too and locks that item. Showing the plot restores
 			// the item from the real collapsed state of the options panel.
 			if (this.cm_MyForm_Hide_Ms1Plot.Checked)
@@ -2498,8 +2375,7 @@ namespace XicBrowser
 
 		private void cm_MyForm_Hide_Ms1PlotOptions_Click(object sender, EventArgs e)
 		{
-			ToolStripMenuItem toolStripMenuItem = this.cm_MyForm_Hide_Ms1PlotOptions;
-			toolStripMenuItem.Checked = !toolStripMenuItem.Checked;
+			this.cm_MyForm_Hide_Ms1PlotOptions.Checked = !this.cm_MyForm_Hide_Ms1PlotOptions.Checked;
 			this.splitContainer_MS1.Panel2Collapsed = this.cm_MyForm_Hide_Ms1PlotOptions.Checked;
 		}
 
@@ -2509,8 +2385,7 @@ namespace XicBrowser
 
 		private void cm_MyForm_Hide_XicPlotOptions_Click(object sender, EventArgs e)
 		{
-			ToolStripMenuItem toolStripMenuItem = this.cm_MyForm_Hide_XicPlotOptions;
-			toolStripMenuItem.Checked = !toolStripMenuItem.Checked;
+			this.cm_MyForm_Hide_XicPlotOptions.Checked = !this.cm_MyForm_Hide_XicPlotOptions.Checked;
 			this.splitContainer_XIC.Panel2Collapsed = this.cm_MyForm_Hide_XicPlotOptions.Checked;
 		}
 
@@ -2548,16 +2423,14 @@ namespace XicBrowser
 
 		private void menuItem_Help_Launch_Click(object sender, EventArgs e)
 		{
-			string text = "XICAnalyzer.chm";
-			string text2 = Path.Combine(Application.StartupPath, text);
-			text = "XicAnalyzer.chm";
-			string text3 = Path.Combine(Application.StartupPath, text);
+			string first_path = Path.Combine(Application.StartupPath, "XICAnalyzer.chm");
+			string second_path = Path.Combine(Application.StartupPath, "XicAnalyzer.chm");
 			// Two spellings of the help file name are tried in the start-up folder; the first one
 			// that exists wins, and if neither exists a message is shown.
-			string text4 = (File.Exists(text2) ? text2 : ((!File.Exists(text3)) ? null : text3));
-			if (text4 != null)
+			string help_path = File.Exists(first_path) ? first_path : (File.Exists(second_path) ? second_path : null);
+			if (help_path != null)
 			{
-				Help.ShowHelp(this, text4);
+				Help.ShowHelp(this, help_path);
 			}
 			else
 			{
@@ -2571,10 +2444,10 @@ namespace XicBrowser
 			// item uses the same handler.
 			this.menuStrip1.Visible = false;
 			MainMenu mainMenu = new MainMenu();
-			MenuItem menuItem = new MenuItem("Help");
-			MenuItem menuItem2 = new MenuItem("Launch help (F1)", menuItem_Help_Launch_Click);
-			menuItem.MenuItems.Add(menuItem2);
-			mainMenu.MenuItems.Add(menuItem);
+			MenuItem help_menu = new MenuItem("Help");
+			MenuItem launch_item = new MenuItem("Launch help (F1)", menuItem_Help_Launch_Click);
+			help_menu.MenuItems.Add(launch_item);
+			mainMenu.MenuItems.Add(help_menu);
 			Menu = mainMenu;
 		}
 

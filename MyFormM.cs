@@ -47,22 +47,19 @@ namespace XicBrowser {
                 var c = this.splitContainer_DgvXic_AbPlot;
                 // The orientation is horizontal, so this uses the height: a 900-pixel container
                 // gives 600 to the grid and XIC area and the rest to the abundance plot.
-                int x = c.Height * 2 / 3;
-                c.SplitterDistance = x;
+                c.SplitterDistance = c.Height * 2 / 3;
             } catch (InvalidOperationException) { }
 
             try {
                 var c = this.splitContainer_Dgv_Xic;
                 // For example, a width of 1800 gives the grid 600 pixels and leaves 1200 for the
                 // two XIC panels.
-                int x = c.Width / 3;
-                c.SplitterDistance = x;
+                c.SplitterDistance = c.Width / 3;
             } catch (InvalidOperationException) { }
 
             try {
                 var c = this.splitContainer_Xic_Xic;
-                int x = c.Width / 2;
-                c.SplitterDistance = x;
+                c.SplitterDistance = c.Width / 2;
             } catch (InvalidOperationException) { }
 
             label_XicResultsFile.Text = "";
