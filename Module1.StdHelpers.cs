@@ -8,24 +8,24 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// 127 is the largest value an sbyte can hold, the same as sbyte.MaxValue.
+    /// The largest value an sbyte can hold.
     /// </summary>
     internal static sbyte SByteMaxValue() {
-        return 127;
+        return sbyte.MaxValue;
     }
 
     /// <summary>
-    /// 255 is the largest value a byte can hold, the same as byte.MaxValue.
+    /// The largest value a byte can hold.
     /// </summary>
     internal static byte ByteMaxValue() {
-        return 255;
+        return byte.MaxValue;
     }
 
     /// <summary>
-    /// Returns long.MaxValue (2^63 - 1) written out as a literal.
+    /// The largest value a long can hold, 2^63 - 1.
     /// </summary>
     internal static long LongMaxValue() {
-        return 9223372036854775807L;
+        return long.MaxValue;
     }
 
     /// <summary>
@@ -156,14 +156,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasErrorCodeValue(std.error_code* self) {
-        int result;
-        if (*((int*)self) == 0) {
-            result = 0;
-        }
-        else {
-            result = 1;
-        }
-        return ((byte)result != 0);
+        return *((int*)self) != 0;
     }
 
     /// <summary>
@@ -222,24 +215,24 @@ internal partial class Module1 {
         return _Strxfrm(_First1, _Last1, _First2, _Last2, _Vector);
     }
 
-    internal static unsafe std.ios_base* SetIosBaseDefaultFlags(std.ios_base* _Iosbase) {
-        SetStreamExceptions(_Iosbase, 12288);
+    internal static unsafe std.ios_base* SetIosBaseDefaultFloat(std.ios_base* _Iosbase) {
+        UnsetStreamFlags(_Iosbase, 12288);
         return _Iosbase;
     }
 
     /// <summary>
     /// 12288 is 8192 | 4096, so the mask covers both the value passed here and the one
-    /// SetIosBaseOctFlags passes. The two calls therefore act on the same pair of bits.
+    /// SetIosBaseScientific passes. The two calls therefore act on the same pair of bits.
     /// </summary>
-    internal static unsafe std.ios_base* SetIosBaseHexFlags(std.ios_base* _Iosbase) {
+    internal static unsafe std.ios_base* SetIosBaseFixed(std.ios_base* _Iosbase) {
         SetStreamFlagsMasked(_Iosbase, 8192, 12288);
         return _Iosbase;
     }
 
     /// <summary>
-    /// Uses the same 12288 mask as SetIosBaseHexFlags, with 4096 as the value instead of 8192.
+    /// Uses the same 12288 mask as SetIosBaseFixed, with 4096 as the value instead of 8192.
     /// </summary>
-    internal static unsafe std.ios_base* SetIosBaseOctFlags(std.ios_base* _Iosbase) {
+    internal static unsafe std.ios_base* SetIosBaseScientific(std.ios_base* _Iosbase) {
         SetStreamFlagsMasked(_Iosbase, 4096, 12288);
         return _Iosbase;
     }
@@ -275,14 +268,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool _Bitmask_includes(__std_fs_file_attr _Left, __std_fs_file_attr _Elements) {
-        int result;
-        if ((_Left & _Elements) == 0) {
-            result = 0;
-        }
-        else {
-            result = 1;
-        }
-        return ((byte)result != 0);
+        return (_Left & _Elements) != 0;
     }
 
     /// <summary>
@@ -302,8 +288,8 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsAsciiLetter(char* _First) {
-        return (((byte)((((uint)((*((int*)_First) & -33) - 3801153)) < 26u) ? 1 : 0) != 0));
+    internal static unsafe bool IsDrivePrefix(char* _First) {
+        return (uint)((*((int*)_First) & -33) - 3801153) < 26u;
     }
 
     /// <summary>
@@ -358,14 +344,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool WriteByteToFile(sbyte _Byte, _iobuf* _File) {
-        int result;
-        if (fputc(_Byte, _File) == -1) {
-            result = 0;
-        }
-        else {
-            result = 1;
-        }
-        return ((byte)result != 0);
+        return fputc(_Byte, _File) != -1;
     }
 
     /// <summary>
@@ -374,22 +353,15 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool UngetByteFromFile(sbyte* _Byte, _iobuf* _File) {
-        int result;
-        if (ungetc(((byte)(*_Byte)), _File) == -1) {
-            result = 0;
-        }
-        else {
-            result = 1;
-        }
-        return ((byte)result != 0);
+        return ungetc(((byte)(*_Byte)), _File) != -1;
     }
 
     /// <summary>
     /// The subtraction is unchecked ulong arithmetic, so a _Value of 0 wraps to ulong.MaxValue
-    /// before HashSizeT sees it.
+    /// before FloorLog2 sees it.
     /// </summary>
     internal static uint CeilLog2(ulong _Value) {
-        return HashSizeT(_Value - 1ul) + 1u;
+        return FloorLog2(_Value - 1ul) + 1u;
     }
 
     /// <summary>
@@ -539,14 +511,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsGreater(msdc.au.__l3.gg* comparer, double left, double right) {
-        int result;
-        if (left > right) {
-            result = 1;
-        }
-        else {
-            result = 0;
-        }
-        return ((byte)result != 0);
+        return left > right;
     }
 
     /// <summary>
@@ -700,10 +665,10 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void* DeleteHq(std.hq* self, uint flags) {
         txu(self);
-        if ((((flags & 1u) != 0u) ? 1 : 0) != 0) {
-            delete(((void*)self), 16);
+        if ((flags & 1u) != 0u) {
+            delete(self, 16);
         }
-        return ((void*)self);
+        return self;
     }
 
     /// <summary>
@@ -712,10 +677,10 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void* DeleteHr(std.hr* self, uint flags) {
         txq(self);
-        if ((((flags & 1u) != 0u) ? 1 : 0) != 0) {
-            delete(((void*)self), 24);
+        if ((flags & 1u) != 0u) {
+            delete(self, 24);
         }
-        return ((void*)self);
+        return self;
     }
 
     /// <summary>
@@ -748,10 +713,10 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void* DeleteMzmlFile(msdc.MzmlFile* self, uint flags) {
         ssb(self);
-        if ((((flags & 1u) != 0u) ? 1 : 0) != 0) {
-            delete(((void*)self), 88);
+        if ((flags & 1u) != 0u) {
+            delete(self, 88);
         }
-        return ((void*)self);
+        return self;
     }
 
     /// <summary>
@@ -759,21 +724,21 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void* DeleteTimsDataFile(msdc.TimsDataFile* self, uint flags) {
         ssr(self);
-        if ((((flags & 1u) != 0u) ? 1 : 0) != 0) {
-            delete(((void*)self), 80);
+        if ((flags & 1u) != 0u) {
+            delete(self, 80);
         }
-        return ((void*)self);
+        return self;
     }
 
     /// <summary>
     /// Both loaders share sue on the same table and file name, and differ only in the third
-    /// argument: 9 here, 44 in LoadDataTableLong.
+    /// argument: 9 (tab) here, 44 (comma) in LoadDataTableCommaDelimited.
     /// </summary>
-    internal static unsafe void LoadDataTableShort(msdc.DataTable* self, std.fu* filename) {
+    internal static unsafe void LoadDataTableTabDelimited(msdc.DataTable* self, std.fu* filename) {
         sue(self, filename, 9);
     }
 
-    internal static unsafe void LoadDataTableLong(msdc.DataTable* self, std.fu* filename) {
+    internal static unsafe void LoadDataTableCommaDelimited(msdc.DataTable* self, std.fu* filename) {
         sue(self, filename, 44);
     }
 
@@ -783,14 +748,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasColumn(msdc.DataTable* self, std.fu* column_name) {
-        int result;
-        if (sti(self, column_name) == -1) {
-            result = 0;
-        }
-        else {
-            result = 1;
-        }
-        return ((byte)result != 0);
+        return sti(self, column_name) != -1;
     }
 
     internal static unsafe void CopyDataTable(msdc.DataTable* self, msdc.DataTable* data_table) {
@@ -830,10 +788,10 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void* DeleteDataTable(msdc.DataTable* self, uint flags) {
         ssx(self);
-        if ((((flags & 1u) != 0u) ? 1 : 0) != 0) {
-            delete(((void*)self), 136);
+        if ((flags & 1u) != 0u) {
+            delete(self, 136);
         }
-        return ((void*)self);
+        return self;
     }
 
     /// <summary>
@@ -842,14 +800,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasXicInfo(msdc.az.__l7.kn* self, msdc.InSourceAnnotate.XicInfo* x) {
-        int result;
-        if (tic(*((long*)self), ((int*)x)) == 0) {
-            result = 0;
-        }
-        else {
-            result = 1;
-        }
-        return ((byte)result != 0);
+        return tic(*((long*)self), ((int*)x)) != 0;
     }
 
     /// <summary>
@@ -912,15 +863,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasValueUo(std.uo* self) {
-        byte hasValue;
-        if (*((long*)self) == 0) {
-            hasValue = 0;
-        }
-        else {
-            hasValue = 1;
-        }
-        byte result = hasValue;
-        return (((byte)result) != 0);
+        return *((long*)self) != 0;
     }
 
     internal static unsafe msdc.Identification* GetIdentification(std.uo* self) {
@@ -938,7 +881,7 @@ internal partial class Module1 {
         if (address != 0ul) {
             identification = (msdc.Identification*)address;
             ukt(identification);
-            delete(((void*)identification), 216);
+            delete(identification, 216);
         }
     }
 
@@ -981,7 +924,7 @@ internal partial class Module1 {
         if (address != 0ul) {
             annotation = (msdc.InSourceAnnotate.Annotation*)address;
             uku(annotation);
-            delete(((void*)annotation), 128);
+            delete(annotation, 128);
         }
     }
 
@@ -1087,7 +1030,7 @@ internal partial class Module1 {
         if (address != 0ul) {
             reader = (msdc.tdf.TdfReader*)address;
             ReleaseTdfReader(reader);
-            delete(((void*)reader), 72);
+            delete(reader, 72);
         }
     }
 
@@ -1125,7 +1068,7 @@ internal partial class Module1 {
         if (address != 0ul) {
             reader = (MzmlReader*)address;
             ReleaseMzmlReader(reader);
-            delete(((void*)reader), 16);
+            delete(reader, 16);
         }
     }
 
@@ -1177,7 +1120,7 @@ internal partial class Module1 {
         if (address != 0ul) {
             xic = (msdc.XIC*)address;
             ukv(xic);
-            delete(((void*)xic), 248);
+            delete(xic, 248);
         }
     }
 
@@ -1326,7 +1269,7 @@ internal partial class Module1 {
         *((long*)self) = (long)_Ptr;
         if (previous != null) {
             ukw(previous);
-            delete(((void*)previous), 440);
+            delete(previous, 440);
         }
     }
 
@@ -1344,7 +1287,7 @@ internal partial class Module1 {
         if (address != 0ul) {
             xiclet = (msdc.XIC.XIClet*)address;
             ukw(xiclet);
-            delete(((void*)xiclet), 440);
+            delete(xiclet, 440);
         }
     }
 
@@ -1361,7 +1304,7 @@ internal partial class Module1 {
         if (address != 0ul) {
             correlation = (msdc.IsotopeCorrelation*)address;
             sos(correlation);
-            delete(((void*)correlation), 136);
+            delete(correlation, 136);
         }
     }
 

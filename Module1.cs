@@ -4,10 +4,9 @@
  * and delete(void*, ulong) have managed bodies; every other call crosses into native code. The
  * static fields dcr, dcx, ddt and dds hold the browser's XIC settings. The fixed-address fields hold progress
  * slots, run flags, a counter, an opaque context pointer and a begin, end and size triple for an
- * app-domain exit list, each pinned so native code can keep a pointer to it. Declarations carrying
- * DllImport pass through the platform-invoke marshaler with the Cdecl convention, last-error
- * capture and one-byte bools. The remaining declarations are marked PreserveSig and Unmanaged and
- * bind straight to native code. Native memory, FILE streams, locks, directory handles and
+ * app-domain exit list, each pinned so native code can keep a pointer to it. DecodePointer and
+ * EncodePointer go through DllImport; the other declarations are marked Unmanaged and bind
+ * straight to native code. Native memory, FILE streams, locks, directory handles and
  * formatted messages obtained here belong to the caller and go back only through their matching
  * release call, for example free after calloc, fclose after a FILE open, or
  * __std_fs_directory_iterator_close after a successful open.
@@ -17,7 +16,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Security;
-using g;
 
 /// <summary>
 /// Every member is static, so callers use the class without creating an instance. Being internal,
@@ -134,10 +132,8 @@ internal partial class Module1
 	public unsafe static extern void* EncodePointer(void* _Ptr);
 
 	/// <summary>
-	/// Takes caller-provided _Locinfo storage and a narrow text pointer. SetLastError makes the
-	/// marshaler save the thread's Win32 error right after the call, so Marshal.GetLastWin32Error
-	/// still reports it after later managed code has run. Cdecl means the caller pops the
-	/// arguments. SuppressUnmanagedCodeSecurity drops the per-call security stack walk.
+	/// Takes caller-provided _Locinfo storage and a narrow text pointer. SuppressUnmanagedCodeSecurity
+	/// drops the per-call security stack walk.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -270,7 +266,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void SetStreamExceptions(std.ios_base* p0, int p1);
+	internal unsafe static extern void UnsetStreamFlags(std.ios_base* p0, int p1);
 
 	/// <summary>
 	/// Position is a 64-bit long, so offsets beyond 2147483647 bytes, common in large spectrum
@@ -290,12 +286,12 @@ internal partial class Module1
 
 	/// <summary>
 	/// Carries no DllImport: PreserveSig with Unmanaged binds it straight to native code in this
-	/// module, so neither marshaling nor SetLastError capture applies. The 64-bit input narrows to
-	/// a 32-bit result, so distinct inputs can produce the same value.
+	/// module, so neither marshaling nor SetLastError capture applies. The result is the index of
+	/// the highest set bit of the 64-bit input.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern uint HashSizeT(ulong p0);
+	internal unsafe static extern uint FloorLog2(ulong p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]

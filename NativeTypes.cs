@@ -391,9 +391,6 @@ internal struct filesystem
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	internal struct path { }
 }
-namespace g
-{
-}
 namespace h
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
