@@ -88,18 +88,18 @@ internal partial class Module1
 		}
 
 		// Byte size of the block: 100 entries give 3200 bytes.
-		var num = _Count * 32UL;
+		var byteCount = _Count * 32UL;
 		void* result;
 		// Worked split: 128 entries give 4096 bytes and take the yea path, 127 entries give 4064
 		// bytes and go to @new, and 0 entries give 0 bytes and a null result with nothing
 		// allocated.
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -132,15 +132,15 @@ internal partial class Module1
 
 		// At 64 bytes per envelope, 63 envelopes (4032 bytes) still go to @new, while 64 envelopes
 		// reach exactly 4096 bytes and go to yea.
-		var num = _Count * 64UL;
+		var byteCount = _Count * 64UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -156,7 +156,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Returns the same limit that MaxCountBytes80 enforces, the largest count that can be
+	/// Returns the same limit that CountToBytes80 enforces, the largest count that can be
 	/// multiplied by 80 within 64 bits.
 	/// </summary>
 	internal static unsafe ulong MaxCountRecords(std.bte* allocator)
@@ -187,15 +187,15 @@ internal partial class Module1
 
 		// Each slot is one 8-byte pointer, so 511 pointers (4088 bytes) use @new and 512 pointers
 		// (4096 bytes) are the smallest count on the yea path.
-		var num = _Count * 8UL;
+		var byteCount = _Count * 8UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -227,15 +227,15 @@ internal partial class Module1
 		}
 
 		// 85 nodes give 4080 bytes and use @new; 86 nodes give 4128 bytes and use yea.
-		var num = _Count * 48UL;
+		var byteCount = _Count * 48UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -262,7 +262,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// 109802048057794950 is the largest count that can be multiplied by 168 within 64 bits,
-	/// matching AllocateTasks and MaxCountBytes168.
+	/// matching AllocateTasks and CountToBytes168.
 	/// </summary>
 	internal static unsafe ulong MaxCountTasks(std.bsm* allocator)
 	{
@@ -277,15 +277,15 @@ internal partial class Module1
 		}
 
 		// 24 tasks give 4032 bytes and use @new; 25 tasks give 4200 bytes and use yea.
-		var num = _Count * 168UL;
+		var byteCount = _Count * 168UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -329,15 +329,15 @@ internal partial class Module1
 		}
 
 		// 8 bytes per pointer slot: 512 slots reach exactly 4096 bytes and go to yea.
-		var num = _Count * 8UL;
+		var byteCount = _Count * 8UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -367,15 +367,15 @@ internal partial class Module1
 		}
 
 		// 255 nodes give 4080 bytes and use @new; 256 nodes give 4096 bytes and use yea.
-		var num = _Count * 16UL;
+		var byteCount = _Count * 16UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -433,7 +433,7 @@ internal partial class Module1
 
 	internal static unsafe ulong MaxCountStringChars(std.afb* allocator)
 	{
-		// Returns the same limit as MaxCountBytes96, the largest count that can be multiplied by
+		// Returns the same limit as CountToBytes96, the largest count that can be multiplied by
 		// 96 within 64 bits.
 		return 192153584101141162UL;
 	}
@@ -797,7 +797,7 @@ internal partial class Module1
 	/// 9; a negative exponent gives a fraction, and a _Left above 2^53 may round when converted to
 	/// double.
 	/// </summary>
-	internal static double PowerOfTwo(ulong _Left, int _Right)
+	internal static double PowerOfUlong(ulong _Left, int _Right)
 	{
 		return Math.Pow(_Left, _Right);
 	}
@@ -842,7 +842,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Frees the block with an explicit size of 80 bytes, matching the element size behind
-	/// MaxCountBytes80.
+	/// CountToBytes80.
 	/// </summary>
 	internal static unsafe void DeallocateBsz80(std.bte* _Al, std.bsz* _Ptr)
 	{
@@ -1171,10 +1171,10 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DestroyXicInfos(std.agh* allocator, std.yd* _Ptr)
 	{
-		ulong num = (ulong)(*(long*)_Ptr);
-		if (num != 0UL)
+		ulong pointer = (ulong)(*(long*)_Ptr);
+		if (pointer != 0UL)
 		{
-			Module1.delete((void*)num, 40UL);
+			Module1.delete((void*)pointer, 40UL);
 		}
 	}
 
@@ -1285,7 +1285,7 @@ internal partial class Module1
 	/// Converts a count into a byte size at 80 bytes per element, so 3 gives 240; counts above
 	/// 230584300921369395 go to rzt before the multiply.
 	/// </summary>
-	internal static ulong MaxCountBytes80(ulong _Count)
+	internal static ulong CountToBytes80(ulong _Count)
 	{
 		if (_Count > 230584300921369395UL)
 		{
@@ -1347,7 +1347,7 @@ internal partial class Module1
 	/// <summary>
 	/// Byte size at 96 bytes per element, so 2 gives 192; the guard matches MaxCountStringChars.
 	/// </summary>
-	internal static ulong MaxCountBytes96(ulong _Count)
+	internal static ulong CountToBytes96(ulong _Count)
 	{
 		if (_Count > 192153584101141162UL)
 		{
@@ -1365,7 +1365,7 @@ internal partial class Module1
 	/// <summary>
 	/// Byte size at 168 bytes per element, so 25 gives 4200; the guard matches AllocateTasks.
 	/// </summary>
-	internal static ulong MaxCountBytes168(ulong _Count)
+	internal static ulong CountToBytes168(ulong _Count)
 	{
 		if (_Count > 109802048057794950UL)
 		{
@@ -1440,10 +1440,10 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* DestroyAndFreeXicInfos(std.yd* info, uint flags)
 	{
-		ulong num = (ulong)(*(long*)info);
-		if (num != 0UL)
+		ulong pointer = (ulong)(*(long*)info);
+		if (pointer != 0UL)
 		{
-			Module1.delete((void*)num, 40UL);
+			Module1.delete((void*)pointer, 40UL);
 		}
 
 		if ((flags & 1U) != 0U)
@@ -1512,10 +1512,10 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DeallocateBxn24(std.bxn* self)
 	{
-		ulong num = (ulong)(*(long*)self);
-		if (num != 0UL)
+		ulong pointer = (ulong)(*(long*)self);
+		if (pointer != 0UL)
 		{
-			Module1.delete((void*)num, 24UL);
+			Module1.delete((void*)pointer, 24UL);
 		}
 	}
 
@@ -1573,15 +1573,15 @@ internal partial class Module1
 		}
 
 		// 30 tables give 4080 bytes and use @new; 31 tables give 4216 bytes and use yea.
-		var num = _Count * 136UL;
+		var byteCount = _Count * 136UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{
@@ -1625,15 +1625,15 @@ internal partial class Module1
 		}
 
 		// 102 elements give 4080 bytes and use @new; 103 give 4120 bytes and use yea.
-		var num = _Count * 40UL;
+		var byteCount = _Count * 40UL;
 		void* result;
-		if (num >= 4096UL)
+		if (byteCount >= 4096UL)
 		{
-			result = Module1.yea(num);
+			result = Module1.yea(byteCount);
 		}
-		else if (num != 0UL)
+		else if (byteCount != 0UL)
 		{
-			result = Module1.@new((ulong)num);
+			result = Module1.@new(byteCount);
 		}
 		else
 		{

@@ -176,19 +176,15 @@ internal partial class Module1
 	{
 		// Checked before any advance, so data for which abbn is already false returns at once
 		// without touching the handle.
-		if (abbn(_Data))
+		while (abbn(_Data))
 		{
-			do
+			__std_win_error error = __std_fs_directory_iterator_advance(_Dir_handle, _Data);
+			// The first nonzero error ends the loop and goes to the caller; _Data is then
+			// whatever the failing advance call left.
+			if (error != 0)
 			{
-				__std_win_error error = __std_fs_directory_iterator_advance(_Dir_handle, _Data);
-				// The first nonzero error ends the loop and goes to the caller; _Data is then
-				// whatever the failing advance call left.
-				if (error != 0)
-				{
-					return error;
-				}
+				return error;
 			}
-			while (abbn(_Data));
 		}
 		// Zero means abbn is now false for _Data, or already was on entry.
 		return 0;
@@ -232,7 +228,7 @@ internal partial class Module1
 		acez((std.acd*)a, (std.afb*)a);
 	}
 
-	internal static void InitializeTolerance2()
+	internal static void InitializeTolerance()
 	{
 		// Math.Pow(10, -4) gives 0.0001, which is stored in dpi.
 		dpi = Math.Pow(10d, -4d);
@@ -307,11 +303,11 @@ internal partial class Module1
 		vmh((std.abm*)a, (std.adt*)a);
 		if ((A_0 & 1u) != 0u)
 		{
-			delete((void*)a, 16ul);
+			delete(a, 16ul);
 		}
 		// The address is returned even after a free, so with the low bit set it no longer refers
 		// to live storage.
-		return (void*)a;
+		return a;
 	}
 
 	internal unsafe static void CleanupTr(std.tr* a)
@@ -359,9 +355,9 @@ internal partial class Module1
 		abjb(a);
 		if ((A_0 & 1u) != 0u)
 		{
-			delete((void*)a, 1536ul);
+			delete(a, 1536ul);
 		}
-		return (void*)a;
+		return a;
 	}
 
 	/// <summary>
@@ -669,7 +665,7 @@ internal partial class Module1
 		if (group != null)
 		{
 			sun(group);
-			delete((void*)group, 160ul);
+			delete(group, 160ul);
 		}
 	}
 
@@ -947,7 +943,7 @@ internal partial class Module1
 		if (_Ptr != null)
 		{
 			sun(_Ptr);
-			delete((void*)_Ptr, 160ul);
+			delete(_Ptr, 160ul);
 		}
 	}
 
@@ -966,7 +962,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ReleaseAgg(std.agg* a, msdc.InSourceAnnotate.XicInfo* _Ptr)
 	{
-		delete((void*)_Ptr, 40ul);
+		delete(_Ptr, 40ul);
 	}
 
 	internal unsafe static std.agh* AsAghFromQu(std.qu* a) => (std.agh*)a;

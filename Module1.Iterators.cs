@@ -574,8 +574,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 8L;
-        return (num >= 0x1000L) ? ((double*) yea(num)) : ((num != 0L) ? ((double*) @new(num)) : null);
+        ulong byteCount = _Count * 8L;
+        return (byteCount >= 0x1000L) ? ((double*) yea(byteCount)) : ((byteCount != 0L) ? ((double*) @new(byteCount)) : null);
     }
 
     internal static unsafe long* GetGfPointer(std.gf* a)
@@ -637,8 +637,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 0x20L;
-        return (num >= 0x1000L) ? ((std.fu*) yea(num)) : ((num != 0L) ? ((std.fu*) @new(num)) : null);
+        ulong byteCount = _Count * 0x20L;
+        return (byteCount >= 0x1000L) ? ((std.fu*) yea(byteCount)) : ((byteCount != 0L) ? ((std.fu*) @new(byteCount)) : null);
     }
 
     internal static unsafe std.zh* ViewQfAsZh(std.qf* a)
@@ -665,7 +665,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe sbyte* ReturnSbytePointer2(sbyte* _Val)
+    internal static unsafe sbyte* ReturnSbytePointer(sbyte* _Val)
     {
         return _Val;
     }
@@ -858,7 +858,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe char* CopyCharRange(char* _First1, char* _First2, ulong _Count)
     {
-        memmove(((void*) _First1), ((void*) _First2), _Count * 2L);
+        memmove(_First1, _First2, _Count * 2L);
         return _First1;
     }
 
@@ -1064,8 +1064,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 8L;
-        return (num >= 0x1000L) ? ((std.rx**) yea(num)) : ((num != 0L) ? ((std.rx**) @new(num)) : null);
+        ulong byteCount = _Count * 8L;
+        return (byteCount >= 0x1000L) ? ((std.rx**) yea(byteCount)) : ((byteCount != 0L) ? ((std.rx**) @new(byteCount)) : null);
     }
 
     internal static unsafe std.aef* ViewAimAsAef(std.OpaqueRecord24Num81* a)
@@ -1133,8 +1133,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 0x20L;
-        return (num >= 0x1000L) ? ((std.abo*) yea(num)) : ((num != 0L) ? ((std.abo*) @new(num)) : null);
+        ulong byteCount = _Count * 0x20L;
+        return (byteCount >= 0x1000L) ? ((std.abo*) yea(byteCount)) : ((byteCount != 0L) ? ((std.abo*) @new(byteCount)) : null);
     }
 
     internal static unsafe std.xf* ViewAjpAsXf(std.OpaqueRecord24Num78* a)
@@ -1243,8 +1243,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 40L;
-        return (num >= 0x1000L) ? ((std.gv*) yea(num)) : ((num != 0L) ? ((std.gv*) @new(num)) : null);
+        ulong byteCount = _Count * 40L;
+        return (byteCount >= 0x1000L) ? ((std.gv*) yea(byteCount)) : ((byteCount != 0L) ? ((std.gv*) @new(byteCount)) : null);
     }
 
     internal static unsafe std.akc* ViewAkbAsAkc(std.OpaqueRecord24Num49* a)
@@ -1345,8 +1345,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 0x18L;
-        return (num >= 0x1000L) ? ((std.gz*) yea(num)) : ((num != 0L) ? ((std.gz*) @new(num)) : null);
+        ulong byteCount = _Count * 0x18L;
+        return (byteCount >= 0x1000L) ? ((std.gz*) yea(byteCount)) : ((byteCount != 0L) ? ((std.gz*) @new(byteCount)) : null);
     }
 
     internal static unsafe std.agi* ViewAkrAsAgi(std.OpaqueRecord24Num22* a)
@@ -1369,8 +1369,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 8L;
-        return (num >= 0x1000L) ? ((msdc.InSourceAnnotate.XicInfo**) yea(num)) : ((num != 0L) ? ((msdc.InSourceAnnotate.XicInfo**) @new(num)) : null);
+        ulong byteCount = _Count * 8L;
+        return (byteCount >= 0x1000L) ? ((msdc.InSourceAnnotate.XicInfo**) yea(byteCount)) : ((byteCount != 0L) ? ((msdc.InSourceAnnotate.XicInfo**) @new(byteCount)) : null);
     }
 
     internal static unsafe std.agk* ViewAksAsAgk(std.OpaqueRecord16Num63* a)
@@ -1472,8 +1472,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 0x18L;
-        return (num >= 0x1000L) ? ((std.jo*) yea(num)) : ((num != 0L) ? ((std.jo*) @new(num)) : null);
+        ulong byteCount = _Count * 0x18L;
+        return (byteCount >= 0x1000L) ? ((std.jo*) yea(byteCount)) : ((byteCount != 0L) ? ((std.jo*) @new(byteCount)) : null);
     }
 
     internal static unsafe std.ald* ViewYzAsAld(std.yz* a)
@@ -1510,8 +1510,7 @@ internal partial class Module1
     /// </summary>
     internal static int NormalizeOpenMode(int _Mode)
     {
-        int num = 0;
-        num = ((0 == (1 & _Mode)) ? 4 : 0);
+        int num = (0 == (1 & _Mode)) ? 4 : 0;
         if (0 == (2 & _Mode))
         {
             num |= 2;
@@ -1595,8 +1594,8 @@ internal partial class Module1
         {
             rzt();
         }
-        ulong num = _Count * 8L;
-        return (num >= 0x1000L) ? ((long*) yea(num)) : ((num != 0L) ? ((long*) @new(num)) : null);
+        ulong byteCount = _Count * 8L;
+        return (byteCount >= 0x1000L) ? ((long*) yea(byteCount)) : ((byteCount != 0L) ? ((long*) @new(byteCount)) : null);
     }
 
     internal static unsafe void CopyNlIterator(std.NativeBlock16_05* a, std.NativeBlock16_05* _Right)

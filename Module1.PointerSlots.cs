@@ -638,18 +638,18 @@ internal partial class Module1
     /// Exchanges the values through a temporary; when both pointers are the same, the value is
     /// unchanged.
     /// </summary>
-    unsafe internal static void SwapInts2(int* _Left, int* _Right)
+    unsafe internal static void SwapInts(int* _Left, int* _Right)
     {
-        int num = *_Left;
+        int temp = *_Left;
         *_Left = *_Right;
-        *_Right = num;
+        *_Right = temp;
     }
 
     unsafe internal static void SwapLongs(long* _Left, long* _Right)
     {
-        long num = *_Left;
+        long temp = *_Left;
         *_Left = *_Right;
-        *_Right = num;
+        *_Right = temp;
     }
 
     unsafe internal static char* ReadCharIterator(char** _It)
@@ -693,11 +693,11 @@ internal partial class Module1
         return _Arg;
     }
 
-    unsafe internal static void SwapDoubles2(double* _Left, double* _Right)
+    unsafe internal static void SwapDoubles(double* _Left, double* _Right)
     {
-        double num = *_Left;
+        double temp = *_Left;
         *_Left = *_Right;
-        *_Right = num;
+        *_Right = temp;
     }
 
     /// <summary>
