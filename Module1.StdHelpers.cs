@@ -387,12 +387,12 @@ internal partial class Module1 {
     /// is returned so the call can be chained.
     /// </summary>
     internal static unsafe std.regex_constants.match_flag_type* IntersectAssignMatchFlags(std.regex_constants.match_flag_type* _Left, std.regex_constants.match_flag_type _Right) {
-        *((int*)_Left) = *((int*)_Left) & ((int)_Right);
+        *_Left &= _Right;
         return _Left;
     }
 
     internal static unsafe std.regex_constants.match_flag_type* UniteAssignMatchFlags(std.regex_constants.match_flag_type* _Left, std.regex_constants.match_flag_type _Right) {
-        *((int*)_Left) = *((int*)_Left) | ((int)_Right);
+        *_Left |= _Right;
         return _Left;
     }
 
@@ -401,7 +401,7 @@ internal partial class Module1 {
     /// IntersectAssignMatchFlags, it clears chosen flags: x &amp; ~f drops f from x.
     /// </summary>
     internal static std.regex_constants.match_flag_type ComplementMatchFlags(std.regex_constants.match_flag_type _Left) {
-        return (((std.regex_constants.match_flag_type)(~((int)_Left))));
+        return ~_Left;
     }
 
     internal static unsafe sbyte* GetClNamesBuffer(std._Cl_names* self) {
@@ -458,7 +458,7 @@ internal partial class Module1 {
     /// Sets the bits of _Right in *_Left in place and returns the same pointer.
     /// </summary>
     internal static unsafe std._Node_flags* UniteAssignNodeFlags(std._Node_flags* _Left, std._Node_flags _Right) {
-        *((int*)_Left) = *((int*)_Left) | ((int)_Right);
+        *_Left |= _Right;
         return _Left;
     }
 
@@ -467,7 +467,7 @@ internal partial class Module1 {
     /// pointer.
     /// </summary>
     internal static unsafe std._Node_flags* ToggleAssignNodeFlags(std._Node_flags* _Left, std._Node_flags _Right) {
-        *((int*)_Left) = *((int*)_Left) ^ ((int)_Right);
+        *_Left ^= _Right;
         return _Left;
     }
 
@@ -494,7 +494,7 @@ internal partial class Module1 {
     /// is never read.
     /// </summary>
     internal static unsafe int ToUpperChar(msdc.bu.__l2.fo* self, byte c) {
-        return toupper(((int)c));
+        return toupper(c);
     }
 
     internal static unsafe void ResetAgs(std.ql* self) {
@@ -761,8 +761,7 @@ internal partial class Module1 {
     /// be fetched again.
     /// </summary>
     internal static unsafe void RemoveColumn(msdc.DataTable* self, std.fu* column_name) {
-        long index;
-        index = sti(self, column_name);
+        long index = sti(self, column_name);
         if (index >= 0) {
             stv(self, index);
         }
